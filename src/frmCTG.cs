@@ -1,0 +1,88 @@
+using System;
+using System.Windows.Forms;
+
+namespace TeldeNex;
+public partial class frmCTG : Form
+{
+    public frmCTG()
+    {
+        InitializeComponent();
+    }
+
+    public string CartaDePorte
+    {
+        get
+        {
+            // The getter returns the whole caption with its "Carta de Porte: " prefix, so reading
+            // it back does not give the value that was set.
+            return Text;
+        }
+        set
+        {
+            Text = "Carta de Porte: " + value;
+        }
+    }
+    public string CTG
+    {
+        get
+        {
+            return txtCTG.Text;
+        }
+        set
+        {
+            txtCTG.Text = value;
+        }
+    }
+
+    public string NroCartaDePorte
+    {
+        get
+        {
+            return txtCartaDePorte.Text;
+        }
+        set
+        {
+            txtCartaDePorte.Text = value;
+        }
+    }
+
+    public string Transportista
+    {
+        get
+        {
+            return txtCuitTransportista.Text;
+        }
+        set
+        {
+            txtCuitTransportista.Text = value;
+        }
+    }
+    public string PesoNeto
+    {
+        get
+        {
+            return txtPesoNeto.Text;
+        }
+        set
+        {
+            txtPesoNeto.Text = value;
+        }
+    }
+    /// <summary>
+    /// Keeps its default unless a button is clicked; closing from the title bar leaves it
+    /// unchanged.
+    /// </summary>
+    public Constantes.RESPUESTA Respuesta;
+
+    void btnAceptar_Click(object sender, EventArgs e)
+    {
+        // Esc also lands here, since the form's CancelButton is btnAceptar.
+        Respuesta = Constantes.RESPUESTA.ACEPTAR;
+        Close();
+    }
+    void btnCancelar_Click(object sender, EventArgs e)
+    {
+        Respuesta = Constantes.RESPUESTA.CANCELAR;
+        Close();
+    }
+}
