@@ -1,0 +1,26 @@
+using System.IO;
+using TeldeNex.Configuracion;
+using Xunit;
+
+namespace TeldeNex.Tests
+{
+    public class ConfiguracionTests
+    {
+        [Fact]
+        public void ConfigXMLManager_LeeYEscribeUnParametroEnElXmlQueSeDistribuye()
+        {
+            string original = File.ReadAllText(Constantes.CONFIG_XML);
+            try
+            {
+                Assert.Equal(string.Empty, ConfigXMLManager.BaseDeDatos);
+                ConfigXMLManager.WSCTG = "http://127.0.0.1/ctg";
+                Assert.Equal("http://127.0.0.1/ctg", ConfigXMLManager.WSCTG);
+                Assert.Equal(string.Empty, ConfigXMLManager.GetPathCertificado("20123456786"));
+            }
+            finally
+            {
+                File.WriteAllText(Constantes.CONFIG_XML, original);
+            }
+        }
+    }
+}
