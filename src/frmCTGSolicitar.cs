@@ -4,14 +4,8 @@ using Microsoft.Reporting.WinForms;
 using TeldeNex.wsCTGv3;
 
 using TeldeNex.Configuracion;
-using TeldeNex.Configuracion.Datos;
 
 using TeldeNex.Documentos;
-using TeldeNex.Documentos.DocCartaPorteTableAdapters;
-using TeldeNex.Documentos.DocProvinciasTableAdapters;
-using TeldeNex.Documentos.DocLocalidadesTableAdapters;
-using TeldeNex.Documentos.DocEspeciesTableAdapters;
-using TeldeNex.Documentos.DocCosechasTableAdapters;
 
 using System.Security.Cryptography.X509Certificates;
 
@@ -198,6 +192,8 @@ namespace TeldeNex
 
         private void frmSolicitarCTG_Load(object sender, EventArgs e)
         {
+            RecuperarParametrosConfiguracion();
+            CargaDatos();
         }
 
         private void txtCartaDePorte_KeyPress(object sender, KeyPressEventArgs e)

@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Web.Services.Protocols;
 using System.Runtime.ExceptionServices;
-using BizDeposito;
 using Microsoft.Reporting.WinForms;
 
 using TeldeNex.wsCTGv1;
