@@ -1,5 +1,4 @@
 using System;
-using System.Management;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -10,7 +9,6 @@ using iTextSharp.text;
 using iTextSharp.text.pdf;
 using TeldeNex.Configuracion;
 using TeldeNex.Documentos;
-using TeldeNex.BaseDeDatos;
 using System.Drawing.Printing;
 
 
@@ -18,6 +16,270 @@ namespace TeldeNex
 {
     public partial class frmCartaDePorteTab : Form
     {
+        #region MIEMBROS
+
+        /// <summary>
+        /// Entidades guardadas (intervinientes de las cartas de porte)
+        /// </summary>
+        private DocEntidades _docEntidades;
+        private DocEmpresas _docEmpresas;
+        private frmListado _listadoCartasDePorte;
+        private string Cuit = string.Empty;
+        private string PDF = string.Empty;
+        private string _Destino = string.Empty;
+        private string _Destinatario = string.Empty;
+        private int AccionRegistro = (int)TeldeNex.Clases.AccionRegistro.Nuevo;
+        private bool destinatarioCargado;
+        private string URL_WSAA = string.Empty;
+        private string URL_WSCTG = string.Empty;
+        private string PATH_CERTIFICADO = string.Empty;
+        private long CUIT;
+        private TeldeNex.wsCTGv3.authType requestCtg;
+        private TeldeNex.wsCTGv3.CTGService_v40 ctgServicio;
+
+        public long IDCartaDePorte;
+        public bool destinoCargado;
+
+        /// <summary>
+        /// Página del PDF seleccionado en la que empieza la carta de porte
+        /// </summary>
+        private int PaginaInicio
+        {
+            get
+            {
+                int pagina;
+                int.TryParse(txtPaginaInicio.Text, out pagina);
+                return pagina;
+            }
+        }
+
+        #endregion MIEMBROS
+
+        #region CONSTRUCTOR
+
+        public frmCartaDePorteTab(string cuit, frmListado listado)
+        {
+            InitializeComponent();
+
+            Cuit = cuit;
+            _listadoCartasDePorte = listado;
+
+            CargarEmpresas();
+            CargarEntidades();
+            CargarComboEntidad(txtIntermediario, (int)TeldeNex.Clases.TipoEntidad.Intermediario);
+            CargarComboEntidad(txtRemitente, (int)TeldeNex.Clases.TipoEntidad.Remitente);
+            CargarComboEntidad(txtCorredor, (int)TeldeNex.Clases.TipoEntidad.Corredor);
+            CargarComboEntidad(txtRepresentante, (int)TeldeNex.Clases.TipoEntidad.Representante);
+            CargarComboEntidad(txtDestinatario, (int)TeldeNex.Clases.TipoEntidad.Destinatario);
+            CargarComboEntidad(txtDestino, (int)TeldeNex.Clases.TipoEntidad.Destino);
+            CargarComboEntidad(txtTransportista, (int)TeldeNex.Clases.TipoEntidad.Transportista);
+            CargarComboEntidad(txtChofer, (int)TeldeNex.Clases.TipoEntidad.Chofer);
+            CargarGranos();
+            CargarCosechas();
+            CargarHistorial();
+
+            // Con los combos cargados, elegir un destino o destinatario repetido abre el selector
+            destinoCargado = true;
+            destinatarioCargado = true;
+        }
+
+        #endregion CONSTRUCTOR
+
+        #region EVENTOS
+
+        private void frmCartaDePorteTab_Load(object sender, EventArgs e)
+        {
+            HabilitarDeclaracionJurada(cbxResolucion137.Checked);
+        }
+
+        private void tsbGenerar_Click(object sender, EventArgs e)
+        {
+            GenerarCartaDePorte();
+        }
+
+        private void tsbExaminar_Click(object sender, EventArgs e)
+        {
+            if (ofdPDF.ShowDialog() == DialogResult.OK)
+            {
+                PDF = ofdPDF.FileName;
+                txtArchivoPDF.Text = PDF;
+            }
+        }
+
+        private void tslbGenerarNueva_Click(object sender, EventArgs e)
+        {
+            AccionRegistro = (int)TeldeNex.Clases.AccionRegistro.Nuevo;
+            GenerarCartaDePorte();
+        }
+
+        private void tbcCartaDePorte_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void btnCTG_Click(object sender, EventArgs e)
+        {
+            SolicitarCTG();
+        }
+
+        private void cboTitularCartaDePorte_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SeleccionarEmpresa();
+        }
+
+        private void txtIntermediario_SelectedValueChanged(object sender, EventArgs e)
+        {
+            SeleccionarEntidad(txtIntermediario, txtIntermediarioCuit, (int)TeldeNex.Clases.TipoEntidad.Intermediario);
+        }
+
+        private void txtRemitente_SelectedValueChanged(object sender, EventArgs e)
+        {
+            SeleccionarEntidad(txtRemitente, txtRemitenteCuit, (int)TeldeNex.Clases.TipoEntidad.Remitente);
+        }
+
+        private void txtCorredor_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SeleccionarEntidad(txtCorredor, txtCorredorCuit, (int)TeldeNex.Clases.TipoEntidad.Corredor);
+        }
+
+        private void txtRepresentante_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SeleccionarEntidad(txtRepresentante, txtRepresentanteCuit, (int)TeldeNex.Clases.TipoEntidad.Representante);
+        }
+
+        private void txtDestinatario_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SeleccionarDestinatario(txtDestinatario, txtDestinatarioCuit);
+        }
+
+        private void txtDestino_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SeleccionarDestino(txtDestino, txtDestinoCuit);
+        }
+
+        private void txtDestino_TextChanged(object sender, EventArgs e)
+        {
+            txtCupoEmpresaEmisora.Text = txtDestino.Text;
+        }
+
+        private void txtTransportista_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SeleccionarTransportista(txtTransportista, txtTransportistaCuit);
+        }
+
+        private void txtTransportista_TextChanged(object sender, EventArgs e)
+        {
+            txtCupoTransportista.Text = txtTransportista.Text;
+        }
+
+        private void txtChofer_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SeleccionarChofer(txtChofer, txtChoferCuit);
+        }
+
+        private void txtChoferCuit_Leave(object sender, EventArgs e)
+        {
+        }
+
+        private void txtPesoBruto_TextChanged(object sender, EventArgs e)
+        {
+            CalcularPesoNeto();
+        }
+
+        private void txtPesoTara_TextChanged(object sender, EventArgs e)
+        {
+            CalcularPesoNeto();
+        }
+
+        private void txtPesoNeto_TextChanged(object sender, EventArgs e)
+        {
+            CalcularPesoBruto();
+        }
+
+        private void cbxPesadaDestino_CheckedChanged(object sender, EventArgs e)
+        {
+            // Los kilos estimados se cargan sólo cuando la mercadería se pesa en destino
+            txtKgEstimados.ReadOnly = !cbxPesadaDestino.Checked;
+        }
+
+        private void txtObservaciones_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void txtProvinciaProcedencia_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            CargarLocalidadesOrigen();
+        }
+
+        private void txtProvinciaProcedencia_Leave(object sender, EventArgs e)
+        {
+            CargarLocalidadesOrigen();
+        }
+
+        private void txtProvinciaProcedencia_TextChanged(object sender, EventArgs e)
+        {
+            txtCupoProvincia.Text = txtProvinciaProcedencia.Text;
+        }
+
+        private void txtLocalidadProcedencia_TextChanged(object sender, EventArgs e)
+        {
+            txtCupoLocalidad.Text = txtLocalidadProcedencia.Text;
+        }
+
+        private void txtProvinciaDestino_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            CargarLocalidadesDestino();
+        }
+
+        private void txtDireccionDestino_TextChanged(object sender, EventArgs e)
+        {
+            txtCupoDomicilio.Text = txtDireccionDestino.Text;
+        }
+
+        private void txtLocalidadDestino_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void txtProvinciaDestino_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void txtCamion_TextChanged(object sender, EventArgs e)
+        {
+            txtCupoDominio.Text = txtCamion.Text;
+        }
+
+        private void txtAcoplado_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void txtTarifa_Leave(object sender, EventArgs e)
+        {
+        }
+
+        private void cbxResolucion137_CheckedChanged(object sender, EventArgs e)
+        {
+            HabilitarDeclaracionJurada(cbxResolucion137.Checked);
+        }
+
+        private void cbxAsignacionCupo_CheckedChanged(object sender, EventArgs e)
+        {
+            gbxDatosCupos.Enabled = cbxAsignacionCupo.Checked;
+        }
+
+        private void txtDia_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void txtMes_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void txtAnio_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        #endregion EVENTOS
+
         #region MÉTODOS
 
         /// <summary>
@@ -480,7 +742,7 @@ namespace TeldeNex
             {
                 // The filter stays on the shared DefaultView until the next call changes it.
                 _docEntidades.EntidadesCombo.DefaultView.RowFilter = "IDTipoEntidad=" + IDTipoEntidad.ToString();
-                Configuracion.Funciones.Cargar(combo, _docEntidades.EntidadesCombo.DefaultView, "Cuit", "Nombre");
+                Funciones.Cargar(combo, _docEntidades.EntidadesCombo.DefaultView, "Cuit", "Nombre");
                 // No entry is preselected. The Seleccionar methods treat index −1 as a reason to
                 // clear the related boxes.
                 combo.SelectedIndex = -1;
@@ -502,7 +764,7 @@ namespace TeldeNex
                 DocGranos docGranos = new DocGranos();
                 DB db = new DB();
                 db.LeerDataSet("SELECT * FROM Granos ORDER BY Nombre;", docGranos, docGranos.Granos.TableName);
-                Configuracion.Funciones.Cargar(cboGrano, docGranos.Granos.DefaultView, "IDGrano", "Nombre");
+                Funciones.Cargar(cboGrano, docGranos.Granos.DefaultView, "IDGrano", "Nombre");
                 cboGrano.SelectedValue = "23";
             }
 
@@ -524,7 +786,7 @@ namespace TeldeNex
                 _docEmpresas = new DocEmpresas();
                 db.LeerDataSet("SELECT * FROM Empresas ORDER BY Nombre", _docEmpresas, _docEmpresas.Empresas.TableName);
 
-                Configuracion.Funciones.Cargar(cboTitularCartaDePorte, _docEmpresas.Empresas.DefaultView, "IDEmpresa", "Nombre");
+                Funciones.Cargar(cboTitularCartaDePorte, _docEmpresas.Empresas.DefaultView, "IDEmpresa", "Nombre");
 
                 // Preselects the company whose CUIT equals Cuit. If none matches,
                 // SeleccionarEmpresa works with whatever text the combo shows after binding.
@@ -800,6 +1062,63 @@ namespace TeldeNex
             {
                 MessageBox.Show(ex.Message, "Atencion!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
+        }
+
+        /// <summary>
+        /// Guarda la carta de porte: la ingresa si es nueva o la actualiza si se está modificando
+        /// </summary>
+        private void Guardar()
+        {
+            try
+            {
+                DB db = new DB();
+                // La fecha se guarda como texto yyyyMMdd, como la leen el listado y CargarDatos
+                string fecha = new DateTime(Convert.ToInt32(txtAnio.Text), Convert.ToInt32(txtMes.Text), Convert.ToInt32(txtDia.Text)).ToString("yyyyMMdd");
+                string[] columnas = { "NroCartaDePorte", "Fecha", "NroCTG", "OcupaDosRenglones", "Intermediario", "IntermediarioCuit", "Remitente", "RemitenteCuit",
+                                      "Corredor", "CorredorCuit", "Representante", "RepresentateCuit", "Destinatario", "DestinatarioCuit", "Destino", "DestinoCuit",
+                                      "Transportista", "TransportistaCuit", "Chofer", "ChoferCuit", "IDGrano", "Tipo", "Contrato", "PesadaDestino", "Calidad",
+                                      "Conforme", "Condicional", "PesoBruto", "PesoTara", "PesoNeto", "ObservacionesGranos", "KgsEstimados", "DireccionProcedencia",
+                                      "EstablecimientoProcedencia", "LocalidadProcedencia", "ProvinciaProcedencia", "DireccionDestino", "LocalidadDestino",
+                                      "ProvinciaDestino", "Camion", "Acoplado", "KmRecorrer", "FletePagado", "FletePagar", "Tarifa", "PagadorFlete", "PathPDF",
+                                      "IDEmpresa", "Cosecha", "TarifaReferencia" };
+                object[] valores = { txtNroCartaDePorte.Text, fecha, txtCTG.Text, cbxDobleLinea.Checked, txtIntermediario.Text, txtIntermediarioCuit.Text, txtRemitente.Text, txtRemitenteCuit.Text,
+                                     txtCorredor.Text, txtCorredorCuit.Text, txtRepresentante.Text, txtRepresentanteCuit.Text, txtDestinatario.Text, txtDestinatarioCuit.Text, txtDestino.Text, txtDestinoCuit.Text,
+                                     txtTransportista.Text, txtTransportistaCuit.Text, txtChofer.Text, txtChoferCuit.Text, Convert.ToInt32(cboGrano.SelectedValue), txtTipo.Text, txtContrato.Text, cbxPesadaDestino.Checked, cbxCalidad.Checked,
+                                     cbxConforme.Checked, cbxCondicional.Checked, txtPesoBruto.Text, txtPesoTara.Text, txtPesoNeto.Text, txtObservaciones.Text, txtKgEstimados.Text, txtDireccionProcedencia.Text,
+                                     txtEstablecimiento.Text, txtLocalidadProcedencia.Text, txtProvinciaProcedencia.Text, txtDireccionDestino.Text, txtLocalidadDestino.Text,
+                                     txtProvinciaDestino.Text, txtCamion.Text, txtAcoplado.Text, txtKilometros.Text, txtFletePagado.Text, txtFletePagar.Text, txtTarifa.Text, txtPagadorFlete.Text, CopiarCartaDePorteOriginal(),
+                                     Convert.ToInt32(cboTitularCartaDePorte.SelectedValue), txtCosecha.Text, txtTarifaReferencia.Text };
+
+                if (AccionRegistro == (int)TeldeNex.Clases.AccionRegistro.Modificar)
+                {
+                    db.Ejecutar("UPDATE CartasDePorte SET " + string.Join("=?, ", columnas) + "=? WHERE IDCartaDePorte=?", valores.Concat(new object[] { IDCartaDePorte }).ToArray());
+                }
+                else
+                {
+                    db.Ejecutar("INSERT INTO CartasDePorte (" + string.Join(", ", columnas) + ") VALUES (" + string.Join(", ", columnas.Select(c => "?")) + ")", valores);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Atencion!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        /// <summary>
+        /// Guarda en el historial los valores ingresados, para ofrecerlos en las próximas cartas de porte
+        /// </summary>
+        private void GuardarHistorial()
+        {
+            GuardarHistorialCampo(txtDireccionProcedencia.Text, 1);
+            GuardarHistorialCampo(txtLocalidadProcedencia.Text, 2);
+            GuardarHistorialCampo(txtProvinciaProcedencia.Text, 3);
+            GuardarHistorialCampo(txtPagadorFlete.Text, 4);
+            GuardarHistorialCampo(txtEstablecimiento.Text, 5);
+            GuardarHistorialCampo(txtPesoTara.Text, 6);
+            GuardarHistorialCampo(txtPesoBruto.Text, 7);
+            GuardarHistorialCampo(txtKilometros.Text, 9);
+            GuardarHistorialCampo(txtTarifa.Text, 10);
+            GuardarHistorialCampo(txtTarifaReferencia.Text, 11);
         }
         #endregion MÉTODOS
     }

@@ -1,18 +1,15 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using TeldeNex.BaseDeDatos;
 using TeldeNex.Configuracion;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using TeldeNex.Modelos;
-using TeldeNex.Utiles;
 using System.IO;
 using System.Diagnostics;
 
 namespace TeldeNex
 {
-    public partial class frmCartaDePorteTabProductor : Form
+    public partial class frmCartaDePorteTab : Form
     {
         #region "Generacion de la Carta de Porte"
 
@@ -65,27 +62,21 @@ namespace TeldeNex
                 // file still leaves them saved. Empty names are skipped; an empty CUIT is passed
                 // as it is.
                 if (txtIntermediario.Text != String.Empty)
-                    IngresarIntervinietes(txtIntermediario.Text, txtIntermediarioCuit.Text, (int)Enums.EInvolucrados.Intermediario);
+                    IngresarIntervinietes(txtIntermediario.Text, txtIntermediarioCuit.Text, (int)TeldeNex.Clases.TipoEntidad.Intermediario);
                 if (txtRemitente.Text != String.Empty)
-                    IngresarIntervinietes(txtRemitente.Text, txtRemitenteCuit.Text, (int)Enums.EInvolucrados.Remitente);
+                    IngresarIntervinietes(txtRemitente.Text, txtRemitenteCuit.Text, (int)TeldeNex.Clases.TipoEntidad.Remitente);
                 if (txtCorredor.Text != String.Empty)
-                    IngresarIntervinietes(txtCorredor.Text, txtCorredorCuit.Text, (int)Enums.EInvolucrados.Corredor);
-                if (txtMercado.Text != String.Empty)
-                    IngresarIntervinietes(txtMercado.Text, txtMercadoCuit.Text, (int)Enums.EInvolucrados.PuntoVenta);
-                if (txtCorredorVendedor.Text != String.Empty)
-                    IngresarIntervinietes(txtCorredorVendedor.Text, txtCorredorVendedorCuit.Text, (int)Enums.EInvolucrados.PuntoVenta);
+                    IngresarIntervinietes(txtCorredor.Text, txtCorredorCuit.Text, (int)TeldeNex.Clases.TipoEntidad.Corredor);
                 if (txtRepresentante.Text != String.Empty)
-                    IngresarIntervinietes(txtRepresentante.Text, txtRepresentanteCuit.Text, (int)Enums.EInvolucrados.Representante);
+                    IngresarIntervinietes(txtRepresentante.Text, txtRepresentanteCuit.Text, (int)TeldeNex.Clases.TipoEntidad.Representante);
                 if (txtDestinatario.Text != String.Empty)
-                    IngresarIntervinietes(txtDestinatario.Text, txtDestinatarioCuit.Text, (int)Enums.EInvolucrados.Destinatario);
+                    IngresarIntervinietes(txtDestinatario.Text, txtDestinatarioCuit.Text, (int)TeldeNex.Clases.TipoEntidad.Destinatario);
                 if (txtDestino.Text != String.Empty)
-                    IngresarIntervinietes(txtDestino.Text, txtDestinoCuit.Text, (int)Enums.EInvolucrados.Destino);
-                if (txtIntermediarioFlete.Text != String.Empty)
-                    IngresarIntervinietes(txtIntermediarioFlete.Text, txtIntermediarioFleteCuit.Text, (int)Enums.EInvolucrados.Destino);
+                    IngresarIntervinietes(txtDestino.Text, txtDestinoCuit.Text, (int)TeldeNex.Clases.TipoEntidad.Destino);
                 if (txtTransportista.Text != String.Empty)
-                    IngresarIntervinietes(txtTransportista.Text, txtTransportistaCuit.Text, (int)Enums.EInvolucrados.Transportista);
+                    IngresarIntervinietes(txtTransportista.Text, txtTransportistaCuit.Text, (int)TeldeNex.Clases.TipoEntidad.Transportista);
                 if (txtChofer.Text != String.Empty)
-                    IngresarIntervinietes(txtChofer.Text, txtChoferCuit.Text, (int)Enums.EInvolucrados.Chofer);
+                    IngresarIntervinietes(txtChofer.Text, txtChoferCuit.Text, (int)TeldeNex.Clases.TipoEntidad.Chofer);
 
                 // With the scanned form present, the fields are printed over its pages; otherwise
                 // they go on blank A4 pages.
@@ -346,12 +337,6 @@ namespace TeldeNex
                 over.ShowText(txtCTG.Text);
             }
 
-            if (txtRenspa.Text != string.Empty)
-            {
-                over.SetTextMatrix(355, 754);
-                over.ShowText(txtRenspa.Text);
-            }
-
             try
             {
                 over.SetFontAndSize(bf, 11);
@@ -427,30 +412,6 @@ namespace TeldeNex
                 over.ShowText(txtCorredorCuit.Text);
             }
 
-            if (txtMercado.Text != string.Empty)
-            {
-                over.SetTextMatrix(180, salto - (intervalo * 3));
-                over.ShowText(txtMercado.Text);
-            }
-
-            if (txtMercadoCuit.Text != string.Empty)
-            {
-                over.SetTextMatrix(470, salto - (intervalo * 3));
-                over.ShowText(txtMercadoCuit.Text);
-            }
-
-            if (txtCorredorVendedor.Text != string.Empty)
-            {
-                over.SetTextMatrix(180, salto - (intervalo * 4));
-                over.ShowText(txtCorredorVendedor.Text);
-            }
-
-            if (txtCorredorVendedorCuit.Text != string.Empty)
-            {
-                over.SetTextMatrix(470, salto - (intervalo * 4));
-                over.ShowText(txtCorredorVendedorCuit.Text);
-            }
-
             if (txtRepresentante.Text != string.Empty)
             {
                 over.SetTextMatrix(180, salto-(intervalo * 5));
@@ -485,18 +446,6 @@ namespace TeldeNex
             {
                 over.SetTextMatrix(470, salto-(intervalo * 7));
                 over.ShowText(txtDestinoCuit.Text);
-            }
-
-            if (txtIntermediarioFlete.Text != string.Empty)
-            {
-                over.SetTextMatrix(180, salto - (intervalo * 8));
-                over.ShowText(txtIntermediarioFlete.Text);
-            }
-
-            if (txtIntermediarioFleteCuit.Text != string.Empty)
-            {
-                over.SetTextMatrix(470, salto - (intervalo * 8));
-                over.ShowText(txtIntermediarioFleteCuit.Text);
             }
 
             if (txtTransportista.Text != string.Empty)
@@ -906,6 +855,165 @@ namespace TeldeNex
             {
                 if (reader1 != null)
                     reader1.Close();
+            }
+        }
+
+        #endregion
+
+        #region "Adjuntación de Resolucion Córdoba"
+
+        /// <summary>
+        /// This draws page 1 of DDJJCordoba.pdf, found next to the executable, and writes the
+        /// waybill fields over it. A missing or unreadable file throws from the PdfReader
+        /// constructor and reaches the caller.
+        /// </summary>
+        private void AdjuntarResolucionCordoba(ref PdfContentByte over, PdfWriter writer, BaseFont bf)
+        {
+            // declaración de estructuras
+            PdfReader reader = null;
+
+            try
+            {
+                reader = new PdfReader(Application.StartupPath + "\\DDJJCordoba.pdf");
+
+                PdfImportedPage page1 = writer.GetImportedPage(reader, 1);
+                // The matrix (1,0,0,1,0,0) is the identity, so the form is placed at full size
+                // with its corner at the page origin. The text coordinates below depend on this
+                // placement.
+                over.AddTemplate(page1, 1.0f, 0, 0, 1.0f, 0, 0);                
+
+                over.BeginText();
+
+                // Only the BaseFont of this Helvetica Bold font is used. The printed size is the 7
+                // set on the next line, not 12.
+                iTextSharp.text.Font FUENTE = FontFactory.GetFont("Helvetica", 12, iTextSharp.text.Font.BOLD);
+                over.SetFontAndSize(FUENTE.BaseFont, 7);
+
+                // Positions are absolute, in points from the bottom-left of the page, so a smaller
+                // y is lower on the form. Fields sharing a y print on one row, e.g. 583 holds
+                // domicilio, localidad and provincia at x 158, 343 and 454.
+                over.SetTextMatrix(178, 655);
+                over.ShowText(txtNroCartaDePorte.Text);
+
+                over.SetTextMatrix(460, 655);
+                // The fixed runs of spaces push day, month and year into their separate boxes of
+                // the date field. Changing them shifts the month and year.
+                over.ShowText(txtDia.Text + "    " + txtMes.Text + "     " + txtAnio.Text);
+
+                over.SetTextMatrix(200, 610);
+                over.ShowText(txtNombreRazonSocial.Text);
+
+                over.SetTextMatrix(430, 610);
+                over.ShowText(txtTitularCuit.Text);
+
+                over.SetTextMatrix(164, 596);
+                over.ShowText(txtEstablecimiento.Text);
+
+                over.SetTextMatrix(158, 583);
+                over.ShowText(txtDomicilioReal.Text);
+
+                over.SetTextMatrix(343, 583);
+                over.ShowText(txtLocalidadReal.Text);
+
+                over.SetTextMatrix(454, 583);
+                over.ShowText(txtProvinciaReal.Text);
+
+                over.SetTextMatrix(163, 569);
+                over.ShowText(txtDomicilioLegal.Text);
+
+                over.SetTextMatrix(343, 569);
+                over.ShowText(txtLocalidadLegal.Text);
+
+                over.SetTextMatrix(454, 569);
+                over.ShowText(txtProvinciaLegal.Text);
+
+                over.SetTextMatrix(130, 555);
+                over.ShowText(txtTelefonoRemitente.Text);
+
+                over.SetTextMatrix(142, 511);
+                over.ShowText(cboGrano.Text);
+
+                over.SetTextMatrix(112, 496);
+                over.ShowText(txtPesoNeto.Text);
+
+                over.SetTextMatrix(158, 483);
+                over.ShowText(txtObservaciones.Text);
+
+                over.SetTextMatrix(135, 438);
+                over.ShowText(txtDireccionProcedencia.Text);
+
+                over.SetTextMatrix(343, 438);
+                over.ShowText(txtLocalidadProcedencia.Text);
+
+                over.SetTextMatrix(456, 438);
+                over.ShowText(txtProvinciaProcedencia.Text);
+
+                over.SetTextMatrix(199, 393);
+                over.ShowText(txtTransportista.Text);
+
+                over.SetTextMatrix(425, 393);
+                over.ShowText(txtTransportistaCuit.Text);
+
+                over.SetTextMatrix(164, 379);
+                over.ShowText(txtDomicilioTransporte.Text);
+
+                over.SetTextMatrix(343, 379);
+                over.ShowText(txtLocalidadTransporte.Text);
+
+                over.SetTextMatrix(450, 379);
+                over.ShowText(txtProvinciaTransporte.Text);
+
+                over.SetTextMatrix(125, 367);
+                over.ShowText(txtCamion.Text);
+
+                over.SetTextMatrix(240, 367);
+                over.ShowText(txtAcoplado.Text);
+
+                over.SetTextMatrix(440, 367);
+                over.ShowText(txtKilometros.Text);
+
+                over.SetTextMatrix(180, 320);
+                over.ShowText(txtChofer.Text);
+
+                over.SetTextMatrix(164, 308);
+                over.ShowText(txtChoferCuit.Text);
+
+                over.SetTextMatrix(201, 262);
+                over.ShowText(txtDestinatario.Text);
+
+                over.SetTextMatrix(428, 262);
+                over.ShowText(txtDestinatarioCuit.Text);
+
+                over.SetTextMatrix(164, 248);
+                over.ShowText(txtDomicilioDestinatario.Text);
+
+                over.SetTextMatrix(352, 248);
+                over.ShowText(txtLocalidadDestinatario.Text);
+
+                over.SetTextMatrix(461, 248);
+                over.ShowText(txtProvinciaDestinatario.Text);
+
+                over.SetTextMatrix(134, 219);
+                over.ShowText(txtDireccionDestino.Text);
+
+                over.SetTextMatrix(350, 219);
+                over.ShowText(txtLocalidadDestino.Text);
+
+                over.SetTextMatrix(462, 219);
+                over.ShowText(txtProvinciaDestino.Text);
+
+                over.EndText();
+            }
+            catch (Exception err)
+            {
+                // Errors go back to the caller. The finally block still closes the reader.
+                throw err;
+            }
+            finally
+            {
+                // cerrando estructuras
+                if (reader != null)
+                    reader.Close();
             }
         }
 
