@@ -278,12 +278,12 @@ namespace TeldeNex
         /// </summary>
         public void LeerDataSet(string sentencia, System.Data.DataSet ds, string tabla)
         {
-            using (System.Data.OleDb.OleDbConnection conexion = new System.Data.OleDb.OleDbConnection(ConnectionString))
+            using (JetOleDb.JetConnection conexion = new JetOleDb.JetConnection(ConnectionString))
             {
                 conexion.Open();
-                using (System.Data.OleDb.OleDbCommand comando = new System.Data.OleDb.OleDbCommand(sentencia, conexion))
+                using (JetOleDb.JetCommand comando = new JetOleDb.JetCommand(sentencia, conexion))
                 {
-                    System.Data.OleDb.OleDbDataAdapter odda = new System.Data.OleDb.OleDbDataAdapter(comando);
+                    JetOleDb.JetDataAdapter odda = new JetOleDb.JetDataAdapter(comando);
                     // The scratch set holds only empty tables with the same names. Fill therefore
                     // creates columns named after the query, and TransformarDataSet later renames
                     // them to the typed ones.
@@ -305,10 +305,10 @@ namespace TeldeNex
         /// </summary>
         public void Ejecutar(string sentencia)
         {
-            using (System.Data.OleDb.OleDbConnection conexion = new System.Data.OleDb.OleDbConnection(ConnectionString))
+            using (JetOleDb.JetConnection conexion = new JetOleDb.JetConnection(ConnectionString))
             {
                 conexion.Open();
-                using (System.Data.OleDb.OleDbCommand comando = new System.Data.OleDb.OleDbCommand(sentencia, conexion))
+                using (JetOleDb.JetCommand comando = new JetOleDb.JetCommand(sentencia, conexion))
                 {
                     comando.Prepare();
                     comando.ExecuteNonQuery();
