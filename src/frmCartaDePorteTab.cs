@@ -988,8 +988,9 @@ namespace TeldeNex
                     {
                     }
                     txtCTG.Text = docCdp.CartasDePorte[0].NroCTG;
-                    // The value member of this combo is IDEmpresa, as set in CargarEmpresas.
-                    cboTitularCartaDePorte.SelectedValue = docCdp.CartasDePorte[0].IDEmpresa;
+                    // The value member of this combo is IDEmpresa, as set in CargarEmpresas; the
+                    // combos hold their values as text (Funciones.Cargar).
+                    cboTitularCartaDePorte.SelectedValue = docCdp.CartasDePorte[0].IDEmpresa.ToString();
                     cbxDobleLinea.Checked = docCdp.CartasDePorte[0].OcupaDosRenglones;
                     txtIntermediario.Text = docCdp.CartasDePorte[0].Intermediario;
                     txtIntermediarioCuit.Text = docCdp.CartasDePorte[0].IntermediarioCuit;
@@ -1008,7 +1009,7 @@ namespace TeldeNex
                     txtChofer.Text = docCdp.CartasDePorte[0].Chofer;
                     txtChoferCuit.Text = docCdp.CartasDePorte[0].ChoferCuit;
                     txtCosecha.Text = docCdp.CartasDePorte[0].Cosecha;
-                    cboGrano.SelectedValue = docCdp.CartasDePorte[0].IDGrano;
+                    cboGrano.SelectedValue = docCdp.CartasDePorte[0].IDGrano.ToString();
                     txtTipo.Text = docCdp.CartasDePorte[0].Tipo;
                     txtContrato.Text = docCdp.CartasDePorte[0].Contrato;
                     cbxPesadaDestino.Checked = docCdp.CartasDePorte[0].PesadaDestino;
