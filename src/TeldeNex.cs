@@ -316,6 +316,26 @@ namespace TeldeNex
                 conexion.Close();
             }
         }
+
+        /// <summary>
+        /// Runs a statement that returns no rows, with its values as positional ? parameters, in order.
+        /// </summary>
+        public void Ejecutar(string sentencia, params object[] parametros)
+        {
+            using (JetOleDb.JetConnection conexion = new JetOleDb.JetConnection(ConnectionString))
+            {
+                conexion.Open();
+                using (JetOleDb.JetCommand comando = new JetOleDb.JetCommand(sentencia, conexion))
+                {
+                    foreach (object parametro in parametros)
+                    {
+                        comando.Parameters.AddWithValue("?", parametro);
+                    }
+                    comando.ExecuteNonQuery();
+                }
+                conexion.Close();
+            }
+        }
         #endregion
 
         #region Métodos (Privados)

@@ -149,7 +149,7 @@ namespace TeldeNex
                                 // Doubling apostrophes keeps names such as O'Brien inside the SQL
                                 // string literal.
                                 string valorSeguro = (valor ?? string.Empty).Replace("'", "''");
-                                TeldeNex.BaseDeDatos.DB db = new TeldeNex.BaseDeDatos.DB();
+                                TeldeNex.DB db = new TeldeNex.DB();
                                 TeldeNex.Documentos.DocHistorial docHistorial = new TeldeNex.Documentos.DocHistorial();
                                 // The lookup and the insert are separate statements.
                                 db.LeerDataSet("SELECT * FROM Historial WHERE Nombre = '" + valorSeguro + "' AND IDTipoCampo=" + IDTipoCampo.ToString(), docHistorial, docHistorial.Historial.TableName);
@@ -191,7 +191,7 @@ namespace TeldeNex
                 {
                         try
                         {
-                                TeldeNex.BaseDeDatos.DB db = new TeldeNex.BaseDeDatos.DB();
+                                TeldeNex.DB db = new TeldeNex.DB();
                                 TeldeNex.Documentos.DocHistorial docHistorial = new TeldeNex.Documentos.DocHistorial();
                                 db.LeerDataSet("SELECT * FROM Historial WHERE IDTipoCampo=" + IDTipoCampo.ToString(), docHistorial, docHistorial.Historial.TableName);
                                 System.Data.DataTable dt = docHistorial.Historial;
@@ -362,7 +362,7 @@ namespace TeldeNex
                         {
                                 // Verifica si existe en la base el nro de carta de porte
                                 TeldeNex.Documentos.DocCartasDePorte dcpMaster = new TeldeNex.Documentos.DocCartasDePorte();
-                                TeldeNex.BaseDeDatos.DB db = new TeldeNex.BaseDeDatos.DB();
+                                TeldeNex.DB db = new TeldeNex.DB();
                                 // Fecha is stored as yyyymmdd text and rebuilt as dd/mm/yyyy for
                                 // CDate, so "20001231" becomes "31/12/2000".
                                 string query = "SELECT CartasDePorte.IDCartaDePorte, CartasDePorte.NroCartaDePorte, CDate(Right([Fecha],2) & '/' & Mid([Fecha],5,2) & '/' & Left([Fecha],4)) as Fecha," +

@@ -10,7 +10,6 @@ using iTextSharp.text;
 using iTextSharp.text.pdf;
 using TeldeNex.Configuracion;
 using TeldeNex.Documentos;
-using TeldeNex.BaseDeDatos;
 using System.Drawing.Printing;
 
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using TeldeNex.BaseDeDatos;
 using TeldeNex.Configuracion;
 using Microsoft.VisualBasic;
 using TeldeNex.Documentos;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using TeldeNex.BaseDeDatos;
 using TeldeNex.Configuracion;
 using iTextSharp.text;
 using iTextSharp.text.pdf;

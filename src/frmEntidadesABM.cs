@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TeldeNex.BaseDeDatos;
 using TeldeNex.Documentos;
 using TeldeNex.Configuracion;
 

@@ -8,7 +8,7 @@ namespace TeldeNex {
     public partial class frmListado : System.Windows.Forms.Form {
         private IContainer components = null;
         private System.Windows.Forms.Panel pblFiltros;
-        private System.Windows.Forms.DataGridView dgvListado;
+        private TeldeNex.GrillaBorrable dgvListado;
         private System.Windows.Forms.ComboBox cboTitularCartaDePorte;
         private System.Windows.Forms.Label lblRazonSocial;
 
@@ -24,7 +24,7 @@ namespace TeldeNex {
             this.pblFiltros = new System.Windows.Forms.Panel();
             this.lblRazonSocial = new System.Windows.Forms.Label();
             this.cboTitularCartaDePorte = new System.Windows.Forms.ComboBox();
-            this.dgvListado = new System.Windows.Forms.DataGridView();
+            this.dgvListado = new TeldeNex.GrillaBorrable();
             this.pblFiltros.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvListado)).BeginInit();
             this.SuspendLayout();

@@ -1,0 +1,91 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using TeldeNex.Documentos;
+using Xunit;
+
+namespace TeldeNex.Tests
+{
+    /// <summary>The database jobs, on a machine with Argentine regional settings, as the program's users have.</summary>
+    public sealed partial class BaseDeDatosTests : IDisposable
+    {
+        private readonly CultureInfo _cultura = Thread.CurrentThread.CurrentCulture;
+        private readonly BaseDePrueba _base = new BaseDePrueba();
+        private readonly DB _db = new DB();
+
+        public BaseDeDatosTests()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-AR");
+        }
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentCulture = _cultura;
+            _base.Dispose();
+        }
+
+        private void Empresa(string nombre, string cuit)
+        {
+            _db.Ejecutar("INSERT INTO Empresas (Nombre, Cuit) VALUES (?, ?)", nombre, cuit);
+        }
+
+        private void Carta(string numero, string fecha, int idEmpresa)
+        {
+            _db.Ejecutar("INSERT INTO CartasDePorte (NroCartaDePorte, Fecha, IDGrano, IDEmpresa) VALUES (?, ?, 23, ?)", numero, fecha, idEmpresa);
+        }
+
+        [Fact]
+        public void Destinos_UnNombreConApostrofeSobreviveALaConsultaDada()
+        {
+            _db.Ejecutar("INSERT INTO Entidades (Nombre, Cuit, IDTipoEntidad, DestinoDireccion) VALUES (?, ?, 6, ?)", "L'AGRO", "30333333334", "RUTA 9");
+            using (frmDestinos destinos = new frmDestinos("L'AGRO", 6))
+            {
+                DataGridView grilla = Dialogos.Campo<DataGridView>(destinos, "dgvListado");
+                Assert.Equal(1, grilla.Rows.Count);
+                Assert.Equal("L'AGRO", grilla.Rows[0].Cells["Nombre"].Value);
+            }
+        }
+
+        [Fact]
+        public void BackUpYRestore_CopiarElArchivoYVolverloAPonerConservaLosDatos()
+        {
+            Empresa("ALFA SA", "30111111118");
+            string copia = _base.Archivo + ".bak";
+            File.Copy(_base.Archivo, copia, true);
+            _db.Ejecutar("DELETE FROM Empresas");
+            File.Copy(copia, _base.Archivo, true);
+            File.Delete(copia);
+            DocEmpresas empresas = new DocEmpresas();
+            _db.LeerDataSet("SELECT * FROM Empresas ORDER BY Nombre", empresas, empresas.Empresas.TableName);
+            Assert.Equal("ALFA SA", empresas.Empresas[0].Nombre);
+        }
+
+        [Fact]
+        public void DialectoJet_ConcatenaFueraDeLiteralesYDaLosTiposDeJet()
+        {
+            DataSet ds = new DataSet();
+            DataTable tabla = ds.Tables.Add("T");
+            tabla.Columns.Add("Texto", typeof(string));
+            tabla.Columns.Add("Partes", typeof(string));
+            tabla.Columns.Add("Local", typeof(DateTime));
+            tabla.Columns.Add("Invertida", typeof(DateTime));
+            tabla.Columns.Add("Nula", typeof(DateTime));
+            tabla.Columns.Add("Contador", typeof(int));
+            tabla.Columns.Add("SiNo", typeof(bool));
+            Carta("1", null, 1);
+            _db.LeerDataSet("SELECT 'L''A & B' & [NroCartaDePorte] & ';', Left('abc', 5) & Mid('abcdef', 2, 3) & Mid('ab', 9) & Right('abc', 2), " +
+                "CDate('05/03/2024'), CDate('12/31/2024'), CDate(Fecha), IDCartaDePorte, Calidad FROM CartasDePorte;", ds, "T");
+            DataRow fila = tabla.Rows[0];
+            Assert.Equal("L'A & B1;", fila["Texto"]);
+            Assert.Equal("abcbcdbc", fila["Partes"]);
+            Assert.Equal(new DateTime(2024, 3, 5), fila["Local"]);
+            Assert.Equal(new DateTime(2024, 12, 31), fila["Invertida"]);
+            Assert.Equal(DBNull.Value, fila["Nula"]);
+            Assert.Equal(1, fila["Contador"]);
+            Assert.Equal(false, fila["SiNo"]);
+        }
+    }
+}
