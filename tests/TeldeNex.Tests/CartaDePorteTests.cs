@@ -130,6 +130,8 @@ namespace TeldeNex.Tests
             string copia = Pagina(pdf, 1);
             foreach (string valor in new[] { "(PUERTO SA)", "(30712345671)", "(05 03 2025)", "(18000)", "(Soja)", "(LA ESTANCIA)", "(www.empresa.example)" })
                 Assert.Contains(valor, copia);
+            // The Santa Fe declaration carries the company's address and the transport's.
+            Assert.Contains("(RUTA 8 KM 5)", Pagina(pdf, 5));
             Assert.Contains("(CALLE FLETE 9)", Pagina(pdf, 5));
             Assert.Contains("(123456789012)", Pagina(pdf, 6));
             Assert.Contains("(CUPO-77)", Pagina(pdf, 7));
