@@ -8,12 +8,9 @@ using System.IO;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using System.Web.Services.Protocols;
-using System.Data.SqlClient;
 
 
-using BizDeposito;
 
-using Microsoft.Office.Interop.Excel;
 using TeldeNex.wsCTGv1;
 
 namespace TeldeNex
@@ -162,6 +159,7 @@ namespace TeldeNex
                     // never overwritten. Files build up in the CARTAS_DE_PORTE folder.
                     string nombreArchivo= Constantes.CARTAS_DE_PORTE + @"\" + System.Guid.NewGuid().ToString() + ".pdf";
                     
+                    Directory.CreateDirectory(Constantes.CARTAS_DE_PORTE);
                     FileStream file = new FileStream(nombreArchivo, FileMode.CreateNew); 
                     BinaryWriter bw = new BinaryWriter(file);
                     bw.Write(buffer, 0, buffer.Length);

@@ -209,7 +209,7 @@ namespace TeldeNex
                     Row.CartaDePorte = Dato.cartaPorte;
                     Row.CTG = Dato.ctg;
                     Row.Estado = Dato.estado;
-                    Row.ImprimeConstancia = Dato.imprimeConstancia;
+                    Row.ImprimirConstancia = Dato.imprimeConstancia;
 
                     Doc.ConsultarCTG.AddConsultarCTGRow(Row);
                 }
@@ -512,7 +512,7 @@ namespace TeldeNex
         /// </summary>
         private Boolean ValidarCuit(TextBox textBox)
         {
-            Boolean Valorretorno = TeldeNex.Configuracion.Funciones.ValidaCuit(textBox.Text);
+            Boolean Valorretorno = Funciones.ValidaCuit(textBox.Text);
             if (Valorretorno == false)
             {
                 errCartaDePorte.SetError(textBox, "El CUIT es incorrecto.");
