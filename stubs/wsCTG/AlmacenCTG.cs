@@ -62,7 +62,7 @@ namespace TeldeNex.wsCTG
     /// El archivo de solicitudes (CTGAlmacen.xml, XmlSerializer de esta clase). Cada operación lo
     /// lee con Leer y, si cambia algo, lo escribe con Guardar, dentro de lock (AlmacenCTG.Bloqueo).
     /// </summary>
-    public class AlmacenCTG
+    public partial class AlmacenCTG
     {
         internal const string PENDIENTE = "Pendiente";
         internal const string OTORGADO = "Otorgado";

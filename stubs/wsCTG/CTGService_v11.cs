@@ -6,7 +6,7 @@ using TeldeNex.wsCTG;
 
 namespace TeldeNex.wsCTGv1
 {
-    public class CTGService_v11
+    public partial class CTGService_v11
     {
         public string Url { get; set; }
 

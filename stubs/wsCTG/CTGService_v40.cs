@@ -7,7 +7,7 @@ using TeldeNex.wsCTG;
 
 namespace TeldeNex.wsCTGv3
 {
-    public class CTGService_v40
+    public partial class CTGService_v40
     {
         public string Url { get; set; }
 
