@@ -96,7 +96,6 @@ namespace TeldeNex.wsCTG
             MemoryStream ms = new MemoryStream();
             XmlWriterSettings opciones = new XmlWriterSettings();
             opciones.Encoding = new UTF8Encoding(false);
-            opciones.Indent = true;
             const string ss = "urn:schemas-microsoft-com:office:spreadsheet";
             using (XmlWriter w = XmlWriter.Create(ms, opciones))
             {
@@ -104,9 +103,9 @@ namespace TeldeNex.wsCTG
                 w.WriteProcessingInstruction("mso-application", "progid=\"Excel.Sheet\"");
                 w.WriteStartElement("Workbook", ss);
                 w.WriteAttributeString("xmlns", "ss", null, ss);
-                w.WriteStartElement("Worksheet", ss);
-                w.WriteAttributeString("Name", ss, "CTG");
-                w.WriteStartElement("Table", ss);
+                w.WriteStartElement("", "Worksheet", ss);
+                w.WriteAttributeString("ss", "Name", ss, "CTG");
+                w.WriteStartElement("", "Table", ss);
                 Fila(w, "Fecha Solicitud", "Carta de Porte", "CTG", "Estado", "Fecha Emisión", "Vigencia Hasta",
                     "CUIT Solicitante", "CUIT Destino", "Patente", "Peso Neto");
                 foreach (SolicitudCTG s in lista)
@@ -125,12 +124,12 @@ namespace TeldeNex.wsCTG
         private static void Fila(XmlWriter w, params object[] celdas)
         {
             const string ss = "urn:schemas-microsoft-com:office:spreadsheet";
-            w.WriteStartElement("Row", ss);
+            w.WriteStartElement("", "Row", ss);
             foreach (object celda in celdas)
             {
-                w.WriteStartElement("Cell", ss);
-                w.WriteStartElement("Data", ss);
-                w.WriteAttributeString("Type", ss, celda is long ? "Number" : "String");
+                w.WriteStartElement("", "Cell", ss);
+                w.WriteStartElement("", "Data", ss);
+                w.WriteAttributeString("ss", "Type", ss, celda is long ? "Number" : "String");
                 w.WriteString(Convert.ToString(celda, CultureInfo.InvariantCulture));
                 w.WriteEndElement();
                 w.WriteEndElement();
