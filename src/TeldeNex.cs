@@ -228,6 +228,18 @@ namespace TeldeNex
             }
         }
 
+        /// <summary>
+        /// Removes from Constantes.CONFIG_XML the "Empresas" element with this company's CUIT.
+        /// </summary>
+        public void EliminarXML()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.Load(Constantes.CONFIG_XML);
+            XmlNode nodo = doc.SelectSingleNode("/Configuracion/Empresas[@CUIT='" + Cuit + "']");
+            if (nodo != null)
+                nodo.ParentNode.RemoveChild(nodo);
+            doc.Save(Constantes.CONFIG_XML);
+        }
 
         public int Cantidad()
         {

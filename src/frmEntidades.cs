@@ -192,7 +192,7 @@ namespace TeldeNex
                 // Reloads every entity so that edits made in the dialog show up; the view's old
                 // filter goes with the old table.
                 CargarEntidades();
-                cboTipoEntidad.SelectedValue = IDTipoEntidadAuxiliar;
+                cboTipoEntidad.SelectedValue = IDTipoEntidadAuxiliar.ToString();
                
                 _docEntidades.Entidades.DefaultView.RowFilter = "IDTipoEntidad=" + cboTipoEntidad.SelectedValue;
                 dgvEntidades.DataSource = _docEntidades.Entidades.DefaultView;

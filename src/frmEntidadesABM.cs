@@ -237,7 +237,7 @@ namespace TeldeNex
                 _db.LeerDataSet("SELECT * FROM Entidades WHERE IDEntidad =" + IDEntidad.ToString(), Documento_ds, Documento_ds.Entidades.TableName);
                 if (Documento_ds.Entidades.Rows.Count > 0)
                 {
-                    cboEntidad.SelectedValue = Documento_ds.Entidades[0].IDTipoEntidad;
+                    cboEntidad.SelectedValue = Documento_ds.Entidades[0].IDTipoEntidad.ToString();
                     // The type is locked on edit because the UPDATE writes only the columns of the
                     // current type.
                     cboEntidad.Enabled = false;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using System.Xml.Serialization;
@@ -14,7 +15,7 @@ namespace TeldeNex
     /// database paths. In test builds the service addresses and CA path are fixed, and only the
     /// database path is stored.
     /// </summary>
-    public class frmConfig : System.Windows.Forms.Form
+    public class frmConfiguracion : System.Windows.Forms.Form
     {
         #region Designer
         private bool editandoEmpresa;
@@ -70,9 +71,18 @@ namespace TeldeNex
 
         bool instalarCertificado = true;
 
-        public frmConfig()
+        public frmConfiguracion()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Counts the companies of table Empresas, where the program reads them.
+        /// </summary>
+        public int CantidadEmpresas()
+        {
+            CargarEmpresas();
+            return empresasBindingSource.Count;
         }
 
         #region Eventos
@@ -188,7 +198,19 @@ namespace TeldeNex
                 this.txtProvinciaReal.Text, this.txtDomicilioLegal.Text, this.txtLocalidadLegal.Text, this.txtProvinciaLegal.Text,
                 this.txtTelefonoRemitente.Text, this.txtPathCertificado.Text);
 
+            object[] valores = { empresa.Nombre, empresa.Cuit, empresa.DomicilioReal, empresa.LocalidadReal, empresa.ProvinciaReal,
+                empresa.DomicilioLegal, empresa.LocalidadLegal, empresa.ProvinciaLegal, empresa.Telefono };
+            if (editandoEmpresa)
+            {
+                new DB().Ejecutar("UPDATE Empresas SET Nombre=?, Cuit=?, DomicilioReal=?, LocalidadReal=?, ProvinciaReal=?, DomicilioLegal=?, LocalidadLegal=?, ProvinciaLegal=?, Telefono=? WHERE Cuit=?",
+                    valores.Concat(new object[] { _objEmpresa.Cuit }).ToArray());
+                _objEmpresa.EliminarXML();
+            }
+            else
+                new DB().Ejecutar("INSERT INTO Empresas (Nombre, Cuit, DomicilioReal, LocalidadReal, ProvinciaReal, DomicilioLegal, LocalidadLegal, ProvinciaLegal, Telefono) VALUES (?,?,?,?,?,?,?,?,?)", valores);
+
             empresa.AgregarXML();
+            CargarEmpresas();
             LimpiarControles();
             editandoEmpresa = false;
         }
@@ -216,6 +238,12 @@ namespace TeldeNex
 
                 if (MessageBox.Show("¿Está seguro de eliminar el registro?", "Atención!", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                     e.Cancel = true;
+                else
+                {
+                    string cuit = ((System.Data.DataRowView)e.Row.DataBoundItem)["Cuit"].ToString();
+                    new DB().Ejecutar("DELETE FROM Empresas WHERE Cuit=?", cuit);
+                    new Empresa { Cuit = cuit }.EliminarXML();
+                }
             }
 
             catch (System.Exception ex)
@@ -293,6 +321,7 @@ namespace TeldeNex
                 instalarCertificado = true;
 
                 txtBaseDeDatos.Text = ConfigXMLManager.BaseDeDatos;
+                CargarEmpresas();
             }
             catch (System.Exception err)
             {
@@ -349,11 +378,43 @@ namespace TeldeNex
             {
                 if (dgvEmpresas.SelectedRows.Count == 0)
                     return;
+
+                System.Data.DataRowView fila = (System.Data.DataRowView)dgvEmpresas.SelectedRows[0].DataBoundItem;
+                _objEmpresa = new Empresa(fila["Nombre"].ToString(), fila["Cuit"].ToString(), fila["DomicilioReal"].ToString(), fila["LocalidadReal"].ToString(),
+                    fila["ProvinciaReal"].ToString(), fila["DomicilioLegal"].ToString(), fila["LocalidadLegal"].ToString(), fila["ProvinciaLegal"].ToString(),
+                    fila["Telefono"].ToString(), ConfigXMLManager.GetPathCertificado(fila["Cuit"].ToString()));
+
+                txtEmpresa.Text = _objEmpresa.Nombre;
+                txtCuit.Text = _objEmpresa.Cuit;
+                txtDomicilioReal.Text = _objEmpresa.DomicilioReal;
+                txtLocalidadReal.Text = _objEmpresa.LocalidadReal;
+                txtProvinciaReal.Text = _objEmpresa.ProvinciaReal;
+                txtDomicilioLegal.Text = _objEmpresa.DomicilioLegal;
+                txtLocalidadLegal.Text = _objEmpresa.LocalidadLegal;
+                txtProvinciaLegal.Text = _objEmpresa.ProvinciaLegal;
+                txtTelefonoRemitente.Text = _objEmpresa.Telefono;
+                txtPathCertificado.Text = _objEmpresa.Path;
+                editandoEmpresa = true;
             }
             catch (System.Exception err)
             {
                 MessageBox.Show(err.Message, "Atención !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
+        }
+
+        /// <summary>
+        /// Fills the grid with the companies of table Empresas.
+        /// </summary>
+        private void CargarEmpresas()
+        {
+            DocEmpresas docEmpresas = new DocEmpresas();
+            new DB().LeerDataSet("SELECT * FROM Empresas ORDER BY Nombre", docEmpresas, docEmpresas.Empresas.TableName);
+            docEmpresasBindingSource.DataSource = docEmpresas;
+            empresasBindingSource.DataMember = docEmpresas.Empresas.TableName;
+            empresasBindingSource.DataSource = docEmpresasBindingSource;
+            // Set here rather than in the designer: Mono binds the grid's columns when its source is
+            // set, so the source must already hold the table.
+            dgvEmpresas.DataSource = empresasBindingSource;
         }
 
         #endregion
@@ -394,7 +455,7 @@ namespace TeldeNex
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmConfig));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmConfiguracion));
             this.gbxConfigEmpresa = new System.Windows.Forms.GroupBox();
             this.dgvEmpresas = new System.Windows.Forms.DataGridView();
             this.IDEmpresa = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -497,7 +558,6 @@ namespace TeldeNex
             this.IDEmpresa,
             this.nombreDataGridViewTextBoxColumn,
             this.cUITDataGridViewTextBoxColumn});
-            this.dgvEmpresas.DataSource = this.empresasBindingSource;
             this.dgvEmpresas.Location = new System.Drawing.Point(11, 147);
             this.dgvEmpresas.MultiSelect = false;
             this.dgvEmpresas.Name = "dgvEmpresas";
@@ -901,7 +961,7 @@ namespace TeldeNex
             this.ofdPDF.DefaultExt = "pdf";
             this.ofdPDF.Title = "Seleccionar Carta de Porte";
             // 
-            // frmConfig
+            // frmConfiguracion
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -913,7 +973,7 @@ namespace TeldeNex
             this.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "frmConfig";
+            this.Name = "frmConfiguracion";
             this.Padding = new System.Windows.Forms.Padding(5, 3, 5, 5);
             this.Text = "Configuración";
             this.Load += new System.EventHandler(this.frmConfig_Load);
