@@ -12,12 +12,15 @@ namespace TeldeNex.Tests
     {
         private static readonly string Pfx = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Datos", "empresa.pfx");
 
-        /// <summary>Answers a file dialog of Mono's as a user does: types the path, clicks Open/Save.</summary>
+        /// <summary>Answers a file dialog of Mono's as a user does: types the path and clicks Open/Save,
+        /// or cancels when the path is null. Other forms are left alone.</summary>
         internal static bool ElegirArchivo(Form dialogo, string ruta)
         {
+            if (dialogo.GetType().Name != "DialogForm") return false;
             foreach (Control c in dialogo.Controls)
                 if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = ruta;
-            ((Button)dialogo.AcceptButton).PerformClick();
+            if (ruta == null) dialogo.DialogResult = DialogResult.Cancel;
+            else ((Button)dialogo.AcceptButton).PerformClick();
             return true;
         }
 
