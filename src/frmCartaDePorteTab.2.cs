@@ -26,7 +26,7 @@ namespace TeldeNex
                         // The graphics state is set inside the text block before drawing, so
                         // whatever it carries applies to this text.
                         over.SetGState(gs);
-                        over.SetRGBColorFill(220, 220, 220);
+                        over.SetRgbColorFill(220, 220, 220);
                         // Mode 1 strokes the glyph outlines without filling them.
                         over.SetTextRenderingMode(1);
                         over.SetFontAndSize(bf, 46);
@@ -221,9 +221,9 @@ namespace TeldeNex
                                 // El nombre del archivo debe ir solo
                                 if (this.txtArchivoPDF.Text != string.Empty)
                                 {
-                                        // Only the last backslash-separated segment is kept as the
-                                        // name. Split always returns at least one element.
-                                        string[] sDatos = this.txtArchivoPDF.Text.Split(new char[] { '\\' });
+                                        // Only the last segment of the path is kept as the name.
+                                        // Split always returns at least one element.
+                                        string[] sDatos = this.txtArchivoPDF.Text.Split(new char[] { '\\', System.IO.Path.DirectorySeparatorChar });
                                         if (sDatos.Length > 0)
                                         {
                                                 string nombreArchivo = ValidarNombreArchivo(sDatos[sDatos.Length - 1].ToString());
