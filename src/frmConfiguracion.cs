@@ -59,7 +59,7 @@ namespace TeldeNex
         private System.Windows.Forms.OpenFileDialog ofdPDF;
         private BindingSource docEmpresasBindingSource;
         private BindingSource empresasBindingSource;
-        private DataGridView dgvEmpresas;
+        private GrillaBorrable dgvEmpresas;
         private Button ExaminarBD;
         private Button btnEntidadCertificacion;
         private Button btnLimpiar;
@@ -457,7 +457,7 @@ namespace TeldeNex
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmConfiguracion));
             this.gbxConfigEmpresa = new System.Windows.Forms.GroupBox();
-            this.dgvEmpresas = new System.Windows.Forms.DataGridView();
+            this.dgvEmpresas = new TeldeNex.GrillaBorrable();
             this.IDEmpresa = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.nombreDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cUITDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();

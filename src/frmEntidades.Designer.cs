@@ -32,7 +32,7 @@ namespace TeldeNex
             this.gbxTipoDeEntidad = new System.Windows.Forms.GroupBox();
             this.label1 = new System.Windows.Forms.Label();
             this.cboTipoEntidad = new System.Windows.Forms.ComboBox();
-            this.dgvEntidades = new System.Windows.Forms.DataGridView();
+            this.dgvEntidades = new TeldeNex.GrillaBorrable();
             this.gbxTipoDeEntidad.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvEntidades)).BeginInit();
             this.SuspendLayout();
@@ -111,6 +111,6 @@ namespace TeldeNex
         private System.Windows.Forms.GroupBox gbxTipoDeEntidad;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ComboBox cboTipoEntidad;
-        private System.Windows.Forms.DataGridView dgvEntidades;
+        private TeldeNex.GrillaBorrable dgvEntidades;
     }
 }

@@ -90,7 +90,7 @@ namespace TeldeNex.Tests
                     Assert.Equal(Pfx, ConfigXMLManager.GetPathCertificado("20111111112"));
 
                     grilla.Rows[0].Selected = true;
-                    Dialogos.Llamar(frm, "dgvEmpresas_UserDeletingRow", grilla, new DataGridViewRowCancelEventArgs(grilla.Rows[0]));
+                    Dialogos.Llamar(grilla, "OnKeyDown", new KeyEventArgs(Keys.Delete));
                     Assert.Equal("¿Está seguro de eliminar el registro?", dialogos.Mensajes[1]);
                     Assert.Equal(0, frm.CantidadEmpresas());
                     XmlDocument doc = new XmlDocument();

@@ -37,8 +37,7 @@ namespace TeldeNex.Tests
                     Assert.Equal("Puerto Norte", grilla.Rows[0].Cells["Nombre"].Value);
 
                     grilla.Rows[0].Selected = true;
-                    Dialogos.Llamar(frm, "dgvEntidades_UserDeletingRow", grilla, new DataGridViewRowCancelEventArgs(grilla.Rows[0]));
-                    Dialogos.Llamar(frm, "dgvEntidades_UserDeletedRow", grilla, new DataGridViewRowEventArgs(grilla.Rows[0]));
+                    Dialogos.Llamar(grilla, "OnKeyDown", new KeyEventArgs(Keys.Delete));
                     Assert.Single(dialogos.Mensajes);
                 }
                 DocEntidades entidades = new DocEntidades();
