@@ -197,6 +197,7 @@ namespace TeldeNex
             // 
             this.ayudaToolStripMenuItem1.Image = global::TeldeNex.Properties.Resources.ayuda;
             this.ayudaToolStripMenuItem1.Name = "ayudaToolStripMenuItem1";
+            this.ayudaToolStripMenuItem1.ShortcutKeys = System.Windows.Forms.Keys.F1;
             this.ayudaToolStripMenuItem1.Size = new System.Drawing.Size(214, 22);
             this.ayudaToolStripMenuItem1.Text = "A&yuda";
             this.ayudaToolStripMenuItem1.Click += new System.EventHandler(this.ayudaToolStripMenuItem1_Click);

@@ -105,7 +105,7 @@ namespace TeldeNex
                 frm.ShowDialog();
                 if (frm.Respuesta == 0)
                 {                       
-                    Close();
+                    BeginInvoke(new MethodInvoker(Close));
                     return false;
                 }
                 

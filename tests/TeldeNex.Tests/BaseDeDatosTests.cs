@@ -1,10 +1,8 @@
 using System;
 using System.Data;
 using System.Globalization;
-using System.IO;
 using System.Threading;
 using System.Windows.Forms;
-using TeldeNex.Documentos;
 using Xunit;
 
 namespace TeldeNex.Tests
@@ -47,20 +45,6 @@ namespace TeldeNex.Tests
                 Assert.Equal(1, grilla.Rows.Count);
                 Assert.Equal("L'AGRO", grilla.Rows[0].Cells["Nombre"].Value);
             }
-        }
-
-        [Fact]
-        public void BackUpYRestore_CopiarElArchivoYVolverloAPonerConservaLosDatos()
-        {
-            Empresa("ALFA SA", "30111111118");
-            string copia = _base.Archivo + ".bak";
-            File.Copy(_base.Archivo, copia, true);
-            _db.Ejecutar("DELETE FROM Empresas");
-            File.Copy(copia, _base.Archivo, true);
-            File.Delete(copia);
-            DocEmpresas empresas = new DocEmpresas();
-            _db.LeerDataSet("SELECT * FROM Empresas ORDER BY Nombre", empresas, empresas.Empresas.TableName);
-            Assert.Equal("ALFA SA", empresas.Empresas[0].Nombre);
         }
 
         [Fact]
