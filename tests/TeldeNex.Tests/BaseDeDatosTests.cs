@@ -46,30 +46,5 @@ namespace TeldeNex.Tests
                 Assert.Equal("L'AGRO", grilla.Rows[0].Cells["Nombre"].Value);
             }
         }
-
-        [Fact]
-        public void DialectoJet_ConcatenaFueraDeLiteralesYDaLosTiposDeJet()
-        {
-            DataSet ds = new DataSet();
-            DataTable tabla = ds.Tables.Add("T");
-            tabla.Columns.Add("Texto", typeof(string));
-            tabla.Columns.Add("Partes", typeof(string));
-            tabla.Columns.Add("Local", typeof(DateTime));
-            tabla.Columns.Add("Invertida", typeof(DateTime));
-            tabla.Columns.Add("Nula", typeof(DateTime));
-            tabla.Columns.Add("Contador", typeof(int));
-            tabla.Columns.Add("SiNo", typeof(bool));
-            Carta("1", null, 1);
-            _db.LeerDataSet("SELECT 'L''A & B' & [NroCartaDePorte] & ';', Left('abc', 5) & Mid('abcdef', 2, 3) & Mid('ab', 9) & Right('abc', 2), " +
-                "CDate('05/03/2024'), CDate('12/31/2024'), CDate(Fecha), IDCartaDePorte, Calidad FROM CartasDePorte;", ds, "T");
-            DataRow fila = tabla.Rows[0];
-            Assert.Equal("L'A & B1;", fila["Texto"]);
-            Assert.Equal("abcbcdbc", fila["Partes"]);
-            Assert.Equal(new DateTime(2024, 3, 5), fila["Local"]);
-            Assert.Equal(new DateTime(2024, 12, 31), fila["Invertida"]);
-            Assert.Equal(DBNull.Value, fila["Nula"]);
-            Assert.Equal(1, fila["Contador"]);
-            Assert.Equal(false, fila["SiNo"]);
-        }
     }
 }

@@ -82,7 +82,8 @@ namespace TeldeNex.Tests
             System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 100 };
             reloj.Tick += (s, e) =>
             {
-                frmTeldeNex p = Application.OpenForms.OfType<frmTeldeNex>().FirstOrDefault(f => f.Visible);
+                // The window shows while its Load still waits on frmRegistro: wait for the listado Load opens last.
+                frmTeldeNex p = Application.OpenForms.OfType<frmTeldeNex>().FirstOrDefault(f => f.Visible && f.ActiveMdiChild != null);
                 if (p == null) return;
                 reloj.Stop();
                 licencia = Dialogos.Campo<ToolStripStatusLabel>(p, "tsslLicencia").Text;
