@@ -130,6 +130,29 @@ namespace TeldeNex.Tests
         }
 
         [Fact]
+        public void Inicio_SinEmpresasAvisaYAbreLaConfiguracionHastaQueHayUna()
+        {
+            new DB().Ejecutar("DELETE FROM Empresas");
+            Constantes.VERSION_PRUEBA = true;
+            int configuraciones = 0;
+            using (Dialogos dialogos = new Dialogos(DialogResult.OK, f =>
+            {
+                if (!(f is frmConfiguracion)) return false;
+                if (++configuraciones == 2) new DB().Ejecutar("INSERT INTO Empresas (Nombre, Cuit) VALUES (?, ?)", "AGRO SA", "20123456786");
+                f.BeginInvoke((Action)f.Close);
+                return true;
+            }))
+            using (frmTeldeNex p = new frmTeldeNex())
+            {
+                p.Show();
+                Assert.Equal(2, configuraciones);
+                Assert.Equal(new[] { "No ha ingresado ninguna empresa titular de las cartas de porte",
+                    "No ha ingresado ninguna empresa titular de las cartas de porte" }, dialogos.Mensajes);
+                Assert.Equal("20123456786", Assert.IsType<frmListado>(p.ActiveMdiChild).Cuit);
+            }
+        }
+
+        [Fact]
         public void MenusYBotones_AbrenSusFormularios_ySalirPreguntaAntesDeCerrar()
         {
             List<string> abiertos = new List<string>();
