@@ -17,7 +17,7 @@ namespace TeldeNex
 {
     /// <summary>
     /// This dialog downloads the certificate of an already granted CTG as a PDF and opens it with
-    /// the program Windows associates with .pdf files.
+    /// the program Windows associates with .pdf files (xdg-open on Mono/Unix).
     /// </summary>
     public class frmCTGConstanciaPDF : System.Windows.Forms.Form
     {
@@ -167,8 +167,11 @@ namespace TeldeNex
                     // flushed and the viewer can read it.
                     bw.Close();
 
-                    //ejecuto el archivo
-                    Process.Start(nombreArchivo);
+                    //ejecuto el archivo (con xdg-open en Mono/Unix)
+                    if (Environment.OSVersion.Platform == PlatformID.Unix)
+                        Process.Start("xdg-open", "\"" + Path.GetFullPath(nombreArchivo) + "\"");
+                    else
+                        Process.Start(nombreArchivo);
 
                 }
 

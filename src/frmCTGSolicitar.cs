@@ -767,7 +767,7 @@ namespace TeldeNex
             cboEspecie.DisplayMember = "Nombre";
             cboEspecie.ValueMember = "IDEspecie";
 
-            cboEspecie.SelectedValue = IDEspecie;
+            cboEspecie.SelectedValue = Convert.ToInt32(IDEspecie);
         }
 
         private void CargarCosechas()

@@ -99,8 +99,11 @@ namespace TeldeNex
                 tbcCartaDePorte.SelectedIndex = 0;
 
                 _listadoCartasDePorte.CargarListado();
-                // Opens the file with the program Windows has associated with .pdf.
-                System.Diagnostics.Process.Start(strNombreArchivo);
+                // Opens the file with the program associated with .pdf: the shell's on Windows, xdg-open's on Mono/Unix.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    System.Diagnostics.Process.Start("xdg-open", "\"" + Path.GetFullPath(strNombreArchivo) + "\"");
+                else
+                    System.Diagnostics.Process.Start(strNombreArchivo);
                 return strNombreArchivo;
             }
             catch (Exception ex)

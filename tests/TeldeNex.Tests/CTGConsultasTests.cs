@@ -23,6 +23,7 @@ namespace TeldeNex.Tests
         private const string OTRO_CUIT = "20111111112";
         private readonly string _config = File.ReadAllText(Constantes.CONFIG_XML);
         private readonly Dialogos _dialogos;
+        private readonly string _abierto = Programa.VisorDePdf();
 
         public CTGConsultasTests()
         {
@@ -68,7 +69,7 @@ namespace TeldeNex.Tests
                 Dialogos.Campo<ComboBox>(frm, "cboLocalidadOrigen").SelectedValue = 12002;
                 Dialogos.Campo<ComboBox>(frm, "cboProvinciaDestino").SelectedValue = (sbyte)3;
                 Dialogos.Campo<ComboBox>(frm, "cboLocalidadDestino").SelectedValue = 3002;
-                Dialogos.Campo<ComboBox>(frm, "cboEspecie").SelectedValue = 3;
+                Dialogos.Campo<ComboBox>(frm, "cboEspecie").SelectedValue = 23;
                 frm.Destino = destino;
                 frm.Destinatario = "30500000003";
                 frm.PesoNeto = "30000";
@@ -189,10 +190,13 @@ namespace TeldeNex.Tests
                 frm.Cuit = CUIT;
                 frm.Show();
                 frm.CTG = a.ToString();
+                int mensajes = _dialogos.Mensajes.Count;
                 Dialogos.Llamar(frm, "btnAceptar_Click", null, EventArgs.Empty);
+                Assert.Equal(mensajes, _dialogos.Mensajes.Count);
             }
             string pdf = new DirectoryInfo(Constantes.CARTAS_DE_PORTE).GetFiles("*.pdf")
                 .Where(f => f.LastWriteTime >= antes).Single().FullName;
+            Assert.Equal(pdf, Programa.Abierto(_abierto));
             PdfReader lector = new PdfReader(pdf);
             string pagina = Encoding.ASCII.GetString(lector.GetPageContent(1));
             lector.Close();

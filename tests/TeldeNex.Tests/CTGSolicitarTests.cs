@@ -40,7 +40,7 @@ namespace TeldeNex.Tests
             Dialogos.Campo<ComboBox>(frm, "cboLocalidadOrigen").SelectedValue = 12002;
             Dialogos.Campo<ComboBox>(frm, "cboProvinciaDestino").SelectedValue = (sbyte)3;
             Dialogos.Campo<ComboBox>(frm, "cboLocalidadDestino").SelectedValue = 3002;
-            Dialogos.Campo<ComboBox>(frm, "cboEspecie").SelectedValue = 3;
+            Dialogos.Campo<ComboBox>(frm, "cboEspecie").SelectedValue = 23;
             frm.Destino = "30712345671";
             frm.Destinatario = "30500000003";
             frm.Corredor = corredor;

@@ -5,10 +5,12 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using TeldeNex.Configuracion;
 using TeldeNex.Documentos;
+using TeldeNex.wsCTG;
 using Xunit;
 
 namespace TeldeNex.Tests
@@ -24,6 +26,7 @@ namespace TeldeNex.Tests
         private readonly string _config = File.ReadAllText(Constantes.CONFIG_XML);
         private readonly frmListado _listado;
         private readonly CultureInfo _cultura = Thread.CurrentThread.CurrentCulture;
+        private readonly string _abierto = Programa.VisorDePdf();
 
         public CartaDePorteTests()
         {
@@ -122,7 +125,9 @@ namespace TeldeNex.Tests
             using (frmCartaDePorteTab frm = Nueva())
             {
                 CompletarYGenerar(frm, "123456789012");
+                Assert.Empty(dialogos.Mensajes);
             }
+            Assert.Equal(Generadas().Single(), Programa.Abierto(_abierto));
 
             PdfReader pdf = new PdfReader(Generadas().Single());
             // Four copies, the Santa Fe and Córdoba declarations and the quota page.
@@ -274,9 +279,8 @@ namespace TeldeNex.Tests
             using (new Dialogos(DialogResult.OK, f =>
             {
                 if (!(f is frmCTGSolicitar)) return false;
-                Dialogos.Campo<ComboBox>(f, "cboEspecie").SelectedValue = 3;
                 Dialogos.Campo<TextBox>(f, "txtCantHoras").Text = "12";
-                f.BeginInvoke((Action)(() => Dialogos.Llamar(f, "btnGenerarCTG_Click", null, EventArgs.Empty)));
+                f.BeginInvoke((Action)(() => { Dialogos.Llamar(f, "btnGenerarCTG_Click", null, EventArgs.Empty); if (!f.IsDisposed) f.Close(); }));
                 return true;
             }))
             using (frmCartaDePorteTab frm = Nueva())
@@ -292,6 +296,11 @@ namespace TeldeNex.Tests
                 string ctg = Dialogos.Campo<Microsoft.Reporting.WinForms.ReportViewer>(informe, "rpvReporte").Controls["txtCodigoTrazabilidad"].Text;
                 Assert.Equal(ctg, Dialogos.Campo<TextBox>(frm, "txtCTG").Text);
                 Assert.True(long.Parse(ctg) > 0);
+                // Especie comes from the waybill's grain, Soja (23), with nothing chosen.
+                AlmacenCTG almacen;
+                using (FileStream fs = File.OpenRead(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CTGAlmacen.xml")))
+                    almacen = (AlmacenCTG)new XmlSerializer(typeof(AlmacenCTG)).Deserialize(fs);
+                Assert.Equal(23, almacen.Solicitudes.Single(s => s.CTG == long.Parse(ctg)).CodigoEspecie);
                 Assert.False(Dialogos.Campo<Button>(frm, "btnCTG").Enabled);
             }
         }
