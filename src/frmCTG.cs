@@ -9,16 +9,16 @@ public partial class frmCTG : Form
         InitializeComponent();
     }
 
+    private string _CartaDePorte = "";
     public string CartaDePorte
     {
         get
         {
-            // The getter returns the whole caption with its "Carta de Porte: " prefix, so reading
-            // it back does not give the value that was set.
-            return Text;
+            return _CartaDePorte;
         }
         set
         {
+            _CartaDePorte = value;
             Text = "Carta de Porte: " + value;
         }
     }

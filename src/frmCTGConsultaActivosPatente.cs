@@ -230,7 +230,7 @@ namespace TeldeNex
                 {
                     //Variables de WS
                     URL_WSAA = "https://wsaahomo.afip.gov.ar/ws/services/LoginCms?WSDL";
-                    URL_WSCTG = "https://fwshomo.afip.gov.ar/wsctg/services/CTGService_v1.1?WSDL";
+                    URL_WSCTG = "https://fwshomo.afip.gov.ar/wsctg/services/CTGService_v4.0?WSDL";
                 }
 
                 // Dashes are stripped before conversion, e.g. "20-12345678-9" becomes 20123456789.

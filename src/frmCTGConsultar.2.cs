@@ -193,7 +193,7 @@ namespace TeldeNex
                     dr.CartaDePorte = item.cartaPorte;
                     dr.CTG = item.ctg;
                     dr.Estado = item.estado;
-                    dr.ImprimeConstancia = item.imprimeConstancia;
+                    dr.ImprimirConstancia = item.imprimeConstancia;
 
                     dsCTG.ConsultarCTG.AddConsultarCTGRow(dr);
                 }
@@ -324,9 +324,9 @@ namespace TeldeNex
                 //mostrar el reporte
                 frmReportes f = new frmReportes();
                 f.Titulo = "Detalle de Código de Trazabilidad de Granos.";
-                // The path is relative, so the .rdlc file is resolved against the process working
+                // The .rdlc file is read from the executable's folder, whatever the process working
                 // directory.
-                f.LocalReport.ReportPath = "RepCTGDetalle.rdlc";
+                f.LocalReport.ReportPath = Application.StartupPath + "\\RepCTGDetalle.rdlc";
                 // Every name given here must exist as a parameter in RepCTGDetalle.rdlc.
                 // SetParameters throws for an unknown name, and the catch below then shows that
                 // message.

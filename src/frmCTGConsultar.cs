@@ -252,6 +252,7 @@ namespace TeldeNex
                 if (Error != string.Empty)
                 {
                     MessageBox.Show(Error, "Atención!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
                 }
 
                 var ReportParameterCodigoTrazabilidad = new Microsoft.Reporting.WinForms.ReportParameter();
@@ -350,9 +351,9 @@ namespace TeldeNex
 
                 frmReportes frmCtgDetalle = new frmReportes();
                 frmCtgDetalle.Titulo = "Detalle de Código de Trazabilidad de Granos.";
-                // The .rdlc file is looked up in the process's current working directory, not
-                // necessarily the executable's folder.
-                frmCtgDetalle.LocalReport.ReportPath = System.Environment.CurrentDirectory + @"\RepCTGDetalle.rdlc";
+                // The .rdlc file is looked up in the executable's folder, whatever the process's
+                // current working directory.
+                frmCtgDetalle.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath + @"\RepCTGDetalle.rdlc";
 
                 // Every name here must match a parameter declared in RepCTGDetalle.rdlc.
                 frmCtgDetalle.LocalReport.SetParameters(
@@ -444,7 +445,7 @@ namespace TeldeNex
                 else
                 {
                     URL_WSAA = "https://wsaahomo.afip.gov.ar/ws/services/LoginCms?WSDL";
-                    URL_WSCTG = "https://fwshomo.afip.gov.ar/wsctg/services/CTGService_v1.1?WSDL";
+                    URL_WSCTG = "https://fwshomo.afip.gov.ar/wsctg/services/CTGService_v4.0?WSDL";
                 }
 
                 PATH_CERTIFICADO = ConfigXMLManager.GetPathCertificado(Cuit);

@@ -300,9 +300,9 @@ namespace TeldeNex
                 parameterCodigoOperacion.Values.Add(result.datosResponse.codigoOperacion.ToString());
                       
                 _frmReportes.Titulo = "Operación de Desvío ha culminado de forma exitosa";
-                // The path is relative, so the .rdlc file must be found relative to the working
+                // The .rdlc file is read from the executable's folder, whatever the working
                 // directory at run time.
-                _frmReportes.LocalReport.ReportPath = "RepDesviarCTG.rdlc";
+                _frmReportes.LocalReport.ReportPath = Application.StartupPath + "\\RepDesviarCTG.rdlc";
                 // These parameter names must match the parameters declared in RepDesviarCTG.rdlc,
                 // or SetParameters throws.
                 _frmReportes.LocalReport.SetParameters(new ReportParameter[] { parameterCDP, parameterCTG, parameterFechaHora, parameterCodigoOperacion });
@@ -320,6 +320,7 @@ namespace TeldeNex
         private bool Validar()
         {
             bool blnRetorno = true;
+            errCartaDePorte.Clear();
 
             // The requesting CUIT is read-only, so this field can only be empty when the Cuit
             // property was never set.

@@ -78,7 +78,7 @@ namespace TeldeNex
                 else
                 {
                     URL_WSAA = "https://wsaahomo.afip.gov.ar/ws/services/LoginCms?WSDL";
-                    URL_WSCTG = "https://fwshomo.afip.gov.ar/wsctg/services/CTGService_v1.1?WSDL";
+                    URL_WSCTG = "https://fwshomo.afip.gov.ar/wsctg/services/CTGService_v4.0?WSDL";
                 }
                 
                 // Cuit must be set before the form loads. If it is null or not numeric, the
@@ -294,7 +294,7 @@ namespace TeldeNex
 
                 frmReportes frm = new frmReportes();
                 frm.Titulo = "Operación de Desvío ha culminado de forma exitosa";
-                frm.LocalReport.ReportPath = "RepDesviarCTG.rdlc";
+                frm.LocalReport.ReportPath = Application.StartupPath + "\\RepDesviarCTG.rdlc";
                 // These names must match the parameters defined in RepDesviarCTG.rdlc.
                 frm.LocalReport.SetParameters(new ReportParameter[4] { cartaDePorte, ctg, fechaHora, codigoOperacion, });
                 frm.LocalReport.Refresh();
@@ -318,6 +318,7 @@ namespace TeldeNex
             // Every check runs, with no early return, so each failing field is marked. Focus ends
             // on the last failing control.
             bool esValido = true;
+            errCartaDePorte.Clear();
 
             if (txtSolicitante.Text.Trim() == String.Empty)
             {

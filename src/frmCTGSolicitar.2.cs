@@ -326,7 +326,7 @@ namespace TeldeNex
 				// serializer whether to include the element at all.
 				if (txtCanjeador.Text.Trim() != string.Empty)
 				{
-					datos.cuitCanjeador = Convert.ToInt64(txtCanjeador.Text);
+					datos.cuitCanjeador = Convert.ToInt64(txtCanjeador.Text.Replace("-",""));
 					datos.cuitCanjeadorSpecified = true;
 				}
 				else
@@ -358,9 +358,9 @@ namespace TeldeNex
 					datos.cantHorasSpecified = false;
 				}
 
-				// Kilometers are read as a 32-bit integer and cast to uint; the field's MaxLength
-				// of 5 keeps typed values within range.
-				datos.kmRecorridos = (uint) Convert.ToInt32(txtKilometros.Text);
+				// Kilometers are read as an unsigned integer, so a negative value throws; the
+				// field's MaxLength of 5 keeps typed values within range.
+				datos.kmRecorridos = Convert.ToUInt32(txtKilometros.Text);
 
 				request.datosSolicitarCTGInicial = datos;
 
@@ -380,11 +380,10 @@ namespace TeldeNex
 				{
 					foreach (controlType control in response.datosSolicitarCTGResponse.arrayControles)
 					{
-						// Separates successive control entries; note that += 23 appends the digits
-						// "23", not a separator character, and the catch block only splits
-						// messages on '|'.
+						// Separates successive control entries with '|', which the catch block
+						// splits into one line each.
 						if (Control != string.Empty)
-							Control += 23;
+							Control += "|";
 
 						Control += control.tipo + " - " + control.descripcion;
 					}
@@ -421,7 +420,7 @@ namespace TeldeNex
 
 					frmReportes frmReportes = new frmReportes();
 					frmReportes.Titulo = "CTG otorgado exitosamente.";
-					frmReportes.LocalReport.ReportPath = "RepCTGGenerado.rdlc";
+					frmReportes.LocalReport.ReportPath = Application.StartupPath + "\\RepCTGGenerado.rdlc";
 
 					frmReportes.LocalReport.SetParameters(new ReportParameter[] { NuevoParametro, CartaPorte, FechaEmision, FechaDesde, FechaHasta });
 					frmReportes.LocalReport.Refresh();
@@ -861,7 +860,7 @@ namespace TeldeNex
 
 				frmReportes frmReportes = new frmReportes();
 				frmReportes.Titulo = "Detalle de Código de Trazabilidad de Granos.";
-				frmReportes.LocalReport.ReportPath = "RepCTGDetalle.rdlc";
+				frmReportes.LocalReport.ReportPath = Application.StartupPath + "\\RepCTGDetalle.rdlc";
 				frmReportes.LocalReport.SetParameters(new ReportParameter[] { NuevoParametro, Solicitante, CartaPorte, Estado, FechaEmision, FechaDesde, FechaHasta,
 																				Especie, CuitCanjeador, CuitDestino, CuitDestinatario, Establecimiento, LocalidadOrigen,
 																				LocalidadDestino, Cosecha, CuitTransportista, CantidadHoras, PatenteVehiculo, PesoNeto, Kmrecorridos, TarifaReferencia});
@@ -894,6 +893,13 @@ namespace TeldeNex
 			{
 				errCartaDePorte.SetError(txtCartaDePorte, "El campo Carta de Porte debe tener entre 9 y 12 caracteres.");
 				txtCartaDePorte.Focus();
+				Error = false;
+			}
+
+			if (cboEspecie.SelectedValue == null)
+			{
+				errCartaDePorte.SetError(cboEspecie, "El campo Especie es obligatorio.");
+				cboEspecie.Focus();
 				Error = false;
 			}
 		

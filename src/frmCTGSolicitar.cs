@@ -300,14 +300,14 @@ namespace TeldeNex
                 // Any non-digit throws FormatException, which is reported by the outer catch.
                 // MaxLength 12 keeps the value within a long.
                 DatosSolicitarCTG.cartaPorte = Convert.ToInt64(txtCartaDePorte.Text);
-                // Unboxing throws when no species is selected, and that ends in the outer catch.
+                // Validar has already rejected a missing species.
                 DatosSolicitarCTG.codigoEspecie = (int)this.cboEspecie.SelectedValue;
 
                 // The remitente flags are sent only together with a canjeador CUIT. The productor
                 // flag is set only to "S" and otherwise left unassigned.
                 if (txtCanjeador.Text != "")
                 {
-                    DatosSolicitarCTG.cuitCanjeador = Convert.ToInt64(txtCanjeador.Text);
+                    DatosSolicitarCTG.cuitCanjeador = Convert.ToInt64(txtCanjeador.Text.Replace("-", ""));
                     DatosSolicitarCTG.cuitCanjeadorSpecified = true;
 
                     if (this.cboRemitenteCanjeador.SelectedItem.ToString() == "SI")
@@ -327,7 +327,7 @@ namespace TeldeNex
 
                 if (txtCorredor.Text != "")
                 {
-                    DatosSolicitarCTG.cuitCorredor = Convert.ToInt64(txtCorredor.Text);
+                    DatosSolicitarCTG.cuitCorredor = Convert.ToInt64(txtCorredor.Text.Replace("-", ""));
                     DatosSolicitarCTG.cuitCorredorSpecified = true;
                 }
                 else
@@ -338,8 +338,8 @@ namespace TeldeNex
                 DatosSolicitarCTG.cuitDestino = Convert.ToInt64(txtDestino.Text.Replace("-", ""));
                 DatosSolicitarCTG.cuitDestinatario = Convert.ToInt64(txtDestinatario.Text.Replace("-", ""));
 
-                // This repeats the corredor assignment above with dashes stripped and a trimmed
-                // test. The values set here are the ones that reach the request.
+                // This repeats the corredor assignment above with a trimmed test. The values set
+                // here are the ones that reach the request.
                 if (txtCorredor.Text.Trim() != string.Empty)
                 {
                     DatosSolicitarCTG.cuitCorredor = Convert.ToInt64(txtCorredor.Text.Replace("-", ""));
@@ -388,8 +388,9 @@ namespace TeldeNex
                 }
 
                 // Validar only checks for non-empty. MaxLength 5 caps typed digits at 99999, and
-                // the textbox starts at "0".
-                DatosSolicitarCTG.kmARecorrer = (uint)Convert.ToInt32(txtKilometros.Text);
+                // the textbox starts at "0". A negative value throws here and is reported by the
+                // outer catch.
+                DatosSolicitarCTG.kmARecorrer = Convert.ToUInt32(txtKilometros.Text);
 
                 // Sent as typed and uppercased, even when empty.
                 DatosSolicitarCTG.turno = txtTurno.Text;
@@ -829,7 +830,7 @@ namespace TeldeNex
 
                     URL_WSAA = "https://wsaahomo.afip.gov.ar/ws/services/LoginCms?WSDL";
 
-                    URL_WSCTG = "https://fwshomo.afip.gov.ar/wsctg/services/CTGService_v1.1?WSDL";
+                    URL_WSCTG = "https://fwshomo.afip.gov.ar/wsctg/services/CTGService_v4.0?WSDL";
                 }
 
                 PATH_CERTIFICADO = ConfigXMLManager.GetPathCertificado(this.Cuit);
@@ -845,8 +846,8 @@ namespace TeldeNex
         }
 
         /// <summary>
-        /// Builds the full detail report for one CTG. A service error message is shown but does not
-        /// stop the report; a failure while reading the detail ends in the catch below.
+        /// Builds the full detail report for one CTG. A service error message is shown and no report
+        /// is built; a failure while reading the detail ends in the catch below.
         /// </summary>
         private void ConsultarDetalleCTG(long ctg)
         {	
@@ -870,6 +871,7 @@ namespace TeldeNex
                 if (msg != string.Empty)
                 {
                     MessageBox.Show(msg, "Atención!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
                 }
                 ReportParameter repCodigoTrazabilidad = new ReportParameter();
                 repCodigoTrazabilidad.Name = "CodigoTrazabilidad";
@@ -1024,6 +1026,14 @@ namespace TeldeNex
 
                     BuenDato = false;
                 }
+            }
+
+            if (cboEspecie.SelectedValue == null)
+            {
+                errCartaDePorte.SetError(cboEspecie, "El campo Especie es obligatorio.");
+                cboEspecie.Focus();
+
+                BuenDato = false;
             }
 
             if (txtCanjeador.Text != string.Empty)

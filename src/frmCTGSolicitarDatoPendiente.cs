@@ -423,7 +423,7 @@ namespace TeldeNex
 					{
 						if (_MensajeCTG != String.Empty)
 						{
-							_MensajeCTG += 23;
+							_MensajeCTG += "|";
 						}
 						
 						_MensajeCTG += error.tipo +" - "+ error.descripcion;
@@ -464,7 +464,7 @@ namespace TeldeNex
 
 					frmReportes rep = new frmReportes();
 					rep.Titulo = "CTG otorgado exitosamente.";
-					rep.LocalReport.ReportPath = "RepCTGGenerado.rdlc";
+					rep.LocalReport.ReportPath = Application.StartupPath + "\\RepCTGGenerado.rdlc";
 					LocalReport local = rep.LocalReport;
 					local.SetParameters(new ReportParameter[] { reportParameter1, reportParameter2, reportParameter3, reportParameter4, reportParameter5 });
 					rep.LocalReport.Refresh();

@@ -83,6 +83,20 @@ namespace TeldeNex.Tests
         }
 
         [Fact]
+        public void Solicitar_ConCuitsDeCanjeadorYCorredorConGuionesDaElCTG()
+        {
+            using (Dialogos dialogos = new Dialogos())
+            using (frmCTGSolicitar frm = new frmCTGSolicitar())
+            {
+                frm.Cuit = CUIT;
+                frm.Show();
+                frm.RemitenteComercial = "20-12345678-6";
+                Completar(frm, "20-11111111-2", "12", "ABC123");
+                Assert.True(frm.ACEPTAR, string.Join(" / ", dialogos.Mensajes));
+            }
+        }
+
+        [Fact]
         public void SolicitarSinPatenteNiHoras_QuedaPendienteYPorDatoPendienteDaSuCTG()
         {
             using (Dialogos dialogos = new Dialogos())
