@@ -27,7 +27,9 @@ namespace TeldeNex
                         // whatever it carries applies to this text.
                         over.SetGState(gs);
                         over.SetRgbColorFill(220, 220, 220);
-                        // Mode 1 strokes the glyph outlines without filling them.
+                        // Mode 1 strokes the glyph outlines without filling them, in the stroke
+                        // colour.
+                        over.SetRgbColorStroke(220, 220, 220);
                         over.SetTextRenderingMode(1);
                         over.SetFontAndSize(bf, 46);
                         // Diagonal length with margins taken off. For a 595 x 842 page:
@@ -255,7 +257,8 @@ namespace TeldeNex
                 /// <summary>
                 /// Returns a name not yet present in the originals folder, inserting "_1" before
                 /// the extension on each clash. If carta.pdf and carta_1.pdf exist, the result is
-                /// carta_1_1.pdf. Only the parts before and after the first dot are kept.
+                /// carta_1_1.pdf. The "_1" goes before the last dot, or at the end of a name with no
+                /// dot.
                 /// </summary>
                 private string ValidarNombreArchivo(string nombreArchivo)
                 {
@@ -263,8 +266,7 @@ namespace TeldeNex
                         string pathArchivoDestino = carpetaOriginal + nombreArchivo;
                         if (System.IO.File.Exists(pathArchivoDestino))
                         {
-                                string[] sNombre = nombreArchivo.Split(new char[] { '.' });
-                                return this.ValidarNombreArchivo(sNombre[0] + "_1." + sNombre[1]);
+                                return this.ValidarNombreArchivo(System.IO.Path.GetFileNameWithoutExtension(nombreArchivo) + "_1" + System.IO.Path.GetExtension(nombreArchivo));
                         }
                         return nombreArchivo;
                 }
@@ -335,8 +337,9 @@ namespace TeldeNex
                                         CargarProvincias();
                                 }
                         }
-                        catch (System.Exception)
+                        catch (System.Exception ex)
                         {
+                                System.Windows.Forms.MessageBox.Show(ex.Message, "Atencion!", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                         }
                 }
 
@@ -458,6 +461,7 @@ namespace TeldeNex
                                 this.txtCTG.ReadOnly = true;
                                 this.btnCTG.Enabled = false;
                         }
+                        objCTGSolicitar.Dispose();
                 }
                 #endregion
         }

@@ -74,8 +74,8 @@ namespace TeldeNex
         }
 
         /// <summary>
-        /// Doubles single quotes so the value can sit inside a SQL string literal, e.g. a'b becomes
-        /// a''b. Null is returned unchanged.
+        /// Doubles single quotes so the value can sit inside a SQL or DataTable.Select string
+        /// literal, e.g. a'b becomes a''b. Null is returned unchanged.
         /// </summary>
         private static string EscaparComillas(string valor)
         {
@@ -199,7 +199,7 @@ namespace TeldeNex
             // keeping the previous Cuit.
             textBox.Text = string.Empty;
 
-            DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + combo.Text + "' AND IDTipoEntidad=" + ((int)IDTipoEntidad).ToString());
+            DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)IDTipoEntidad).ToString());
             if (DataRows.Length > 0)
             {
                 textBox.Text = DataRows[0]["Cuit"].ToString();
@@ -221,7 +221,7 @@ namespace TeldeNex
                     id = 0;
                 }
 
-                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + combo.Text + "' AND IDTipoEntidad=" + ((int)Tipo.Destino).ToString());
+                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)Tipo.Destino).ToString());
                 // Exactly one row fills the boxes directly. More than one row opens the picker. No
                 // row leaves the Cuit and address boxes as they were.
                 if (DataRows.Length == 1)
@@ -288,7 +288,7 @@ namespace TeldeNex
                 {
                     // With no matching row, dr[0] throws. The catch turns that into id 0, and the
                     // boxes are filled only if FindByIDEntidad returns a row.
-                    DataRow[] dr = _docEntidades.Entidades.Select("Nombre='" + combo.Text + "' AND IDTipoEntidad=" + ((int)Tipo.Camionero).ToString());
+                    DataRow[] dr = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)Tipo.Camionero).ToString());
                     id = Convert.ToInt32(dr[0]["IDEntidad"].ToString());
                 }
                 catch
@@ -330,7 +330,7 @@ namespace TeldeNex
                     id = 0;
                 }
 
-                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + combo.Text + "' AND IDTipoEntidad=" + ((int)Tipo.Transportista).ToString());
+                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)Tipo.Transportista).ToString());
                 // There is no picker here. With zero or several matches, the boxes keep their
                 // current values.
                 if (DataRows.Length == 1)
@@ -379,7 +379,7 @@ namespace TeldeNex
                     id = 0;
                 }
 
-                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + combo.Text + "' AND IDTipoEntidad=" + ((int)Tipo.Destinatario).ToString());
+                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)Tipo.Destinatario).ToString());
                 if (DataRows.Length == 1)
                 {
                     textBox.Text = DataRows[0]["Cuit"].ToString();
@@ -541,7 +541,7 @@ namespace TeldeNex
         /// </summary>
         private void SeleccionarEmpresa()
         {
-            DataRow[] dr = _docEmpresas.Empresas.Select("Nombre='" + cboTitularCartaDePorte.Text + "'");
+            DataRow[] dr = _docEmpresas.Empresas.Select("Nombre='" + EscaparComillas(cboTitularCartaDePorte.Text) + "'");
             if (dr.Length > 0)
             {
                 txtCuitTitular.Text = dr[0]["Cuit"].ToString();

@@ -159,6 +159,7 @@ namespace TeldeNex
             over.BeginText();
             over.SetGState(gs);
             over.SetRGBColorFill(220, 220, 220);
+            over.SetRGBColorStroke(220, 220, 220);
             over.SetTextRenderingMode(PdfContentByte.TEXT_RENDER_MODE_STROKE);
             over.SetFontAndSize(bf, 46);
             // The diagonal leaves 60 points top and bottom and 60 across the width. On a 595 x 842
@@ -377,8 +378,7 @@ namespace TeldeNex
             string nombreConRuta = GetCarpetaOriginales() + nombreArchivo;
             if (File.Exists(nombreConRuta))
             {
-                string[] nombreExt = nombreArchivo.Split('.');
-                return ValidarNombreArchivo(nombreExt[0] + "_1" + "." + nombreExt[1]);
+                return ValidarNombreArchivo(Path.GetFileNameWithoutExtension(nombreArchivo) + "_1" + Path.GetExtension(nombreArchivo));
             }
             return nombreArchivo;
         }
@@ -443,7 +443,7 @@ namespace TeldeNex
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "Atencion!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -547,6 +547,8 @@ namespace TeldeNex
                 txtCTG.ReadOnly = true;
                 btnCTG.Enabled = false;
             }
+
+            solicitar.Dispose();
         }
 
         protected override void Dispose(bool disposing)

@@ -124,11 +124,12 @@ namespace TeldeNex
         private void GeneraCartaDePorteSinPDF(string destinationfile)
         {
             global::iTextSharp.text.Document doc = new global::iTextSharp.text.Document(global::iTextSharp.text.PageSize.A4);
+            System.IO.FileStream msReport = null;
 
             try
             {
 
-                System.IO.FileStream msReport = new System.IO.FileStream(destinationfile, System.IO.FileMode.Create);
+                msReport = new System.IO.FileStream(destinationfile, System.IO.FileMode.Create);
                 iTextSharp.text.pdf.PdfWriter writer = global::iTextSharp.text.pdf.PdfWriter.GetInstance(doc, msReport);
                 doc.Open();
 
@@ -194,8 +195,17 @@ namespace TeldeNex
             }
             finally
             {
-                if (doc != null)
-                    doc.Close();
+                // The file is released even when closing the document fails too.
+                try
+                {
+                    if (doc != null)
+                        doc.Close();
+                }
+                finally
+                {
+                    if (msReport != null)
+                        msReport.Close();
+                }
             }
         }
 
@@ -211,10 +221,11 @@ namespace TeldeNex
             iTextSharp.text.pdf.PdfReader reader = null;
 
             global::iTextSharp.text.Document doc = new global::iTextSharp.text.Document();
+            System.IO.FileStream msReport = null;
 
             try
             {
-                System.IO.FileStream msReport = new System.IO.FileStream(destinationfile, System.IO.FileMode.Create);
+                msReport = new System.IO.FileStream(destinationfile, System.IO.FileMode.Create);
                 iTextSharp.text.pdf.PdfWriter writer = global::iTextSharp.text.pdf.PdfWriter.GetInstance(doc, msReport);
                 doc.Open();
 
@@ -313,12 +324,21 @@ namespace TeldeNex
             finally
             {
                 // The document is closed before the reader, so the writer can still read the
-                // imported pages while it finishes.
-                if (doc != null)
-                    doc.Close();
+                // imported pages while it finishes. Both files are released even when closing the
+                // document fails too.
+                try
+                {
+                    if (doc != null)
+                        doc.Close();
+                }
+                finally
+                {
+                    if (msReport != null)
+                        msReport.Close();
 
-                if (reader != null)
-                    reader.Close();
+                    if (reader != null)
+                        reader.Close();
+                }
             }
         }
 
@@ -365,6 +385,7 @@ namespace TeldeNex
                 // once for each page drawn.
                 MessageBox.Show("La fecha no existe o es incorrecta", "Atencion!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtDia.Focus();
+                over.EndText();
                 return;
             }
            

@@ -103,6 +103,17 @@ namespace TeldeNex.Tests
             Dialogos.Llamar(frm, "tsbGenerar_Click", null, EventArgs.Empty);
         }
 
+        /// <summary>Answers Examinar's file dialog with the given file.</summary>
+        private static Func<Form, bool> Abrir(string archivo)
+        {
+            return f =>
+            {
+                f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = archivo;
+                f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                return true;
+            };
+        }
+
         private static string Pagina(PdfReader pdf, int pagina)
         {
             return Encoding.GetEncoding(1252).GetString(pdf.GetPageContent(pagina));
@@ -135,6 +146,8 @@ namespace TeldeNex.Tests
             string copia = Pagina(pdf, 1);
             foreach (string valor in new[] { "(PUERTO SA)", "(30712345671)", "(05 03 2025)", "(18000)", "(Soja)", "(LA ESTANCIA)", "(www.empresa.example)" })
                 Assert.Contains(valor, copia);
+            // The trial version's watermark is outlined (stroke-only) in light grey.
+            Assert.Contains("0.86275 0.86275 0.86275 RG", copia);
             // The Santa Fe declaration carries the company's address and the transport's.
             Assert.Contains("(RUTA 8 KM 5)", Pagina(pdf, 5));
             Assert.Contains("(CALLE FLETE 9)", Pagina(pdf, 5));
@@ -220,12 +233,7 @@ namespace TeldeNex.Tests
             }
             doc.Close();
 
-            using (new Dialogos(DialogResult.OK, f =>
-            {
-                f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = escaneada;
-                f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-                return true;
-            }))
+            using (new Dialogos(DialogResult.OK, Abrir(escaneada)))
             using (frmCartaDePorteTab frm = Nueva())
             {
                 Dialogos.Llamar(frm, "tsbExaminar_Click", null, EventArgs.Empty);
@@ -245,6 +253,27 @@ namespace TeldeNex.Tests
             }
             pdf.Close();
             Assert.Equal("escaneada.pdf", Filas().CartasDePorte.Rows.Cast<DocCartasDePorte.CartasDePorteRow>().Single().PathPDF);
+        }
+
+        [Fact]
+        public void ElMismoPdfEscaneadoEnOtraCarta_SeArchivaConOtroNombreQueConservaSuExtension()
+        {
+            string escaneada = Path.Combine(Path.GetTempPath(), "escaneada.2025.pdf");
+            Document doc = new Document(PageSize.A4);
+            PdfWriter.GetInstance(doc, new FileStream(escaneada, FileMode.Create));
+            doc.Open();
+            doc.Add(new Paragraph("PAGINA 1"));
+            doc.Close();
+
+            foreach (string numero in new[] { "111", "222" })
+                using (new Dialogos(DialogResult.OK, Abrir(escaneada)))
+                using (frmCartaDePorteTab frm = Nueva())
+                {
+                    Dialogos.Llamar(frm, "tsbExaminar_Click", null, EventArgs.Empty);
+                    CompletarYGenerar(frm, numero);
+                }
+            Assert.Equal(new[] { "escaneada.2025.pdf", "escaneada.2025_1.pdf" },
+                Filas().CartasDePorte.Rows.Cast<DocCartasDePorte.CartasDePorteRow>().Select(f => f.PathPDF).OrderBy(p => p));
         }
 
         [Fact]
