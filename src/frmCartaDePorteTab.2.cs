@@ -307,7 +307,7 @@ namespace TeldeNex
                                 else
                                 {
                                         URL_WSAA = "https://wsaahomo.afip.gov.ar/ws/services/LoginCms?WSDL";
-                                        URL_WSCTG = "https://fwshomo.afip.gov.ar/wsctg/services/CTGService_v1.1?WSDL";
+                                        URL_WSCTG = "https://fwshomo.afip.gov.ar/wsctg/services/CTGService_v4.0?WSDL";
                                 }
                                 PATH_CERTIFICADO = TeldeNex.Configuracion.ConfigXMLManager.GetPathCertificado(this.txtTitularCuit.Text);
                                 // Dashes are removed before parsing: "20-12345678-9" becomes

@@ -413,7 +413,7 @@ namespace TeldeNex
                 else
                 {
                     URL_WSAA = "https://wsaahomo.afip.gov.ar/ws/services/LoginCms?WSDL";
-                    URL_WSCTG = "https://fwshomo.afip.gov.ar/wsctg/services/CTGService_v1.1?WSDL";
+                    URL_WSCTG = "https://fwshomo.afip.gov.ar/wsctg/services/CTGService_v4.0?WSDL";
                 }
                 PATH_CERTIFICADO = ConfigXMLManager.GetPathCertificado(txtTitularCuit.Text);
                 // CUIT dashes are removed before conversion because the service takes the CUIT as
