@@ -144,9 +144,8 @@ namespace TeldeNex {
                 Doc.Load(this.pathXML);
                 XmlNode nodeView = Doc.SelectSingleNode(nodo, null);
                 if ((nodeView != null)) {
-                    // This clears every child and attribute of the matched node's parent, so the
-                    // match and all its siblings go, while the parent element itself stays.
-                    nodeView.ParentNode.RemoveAll();
+                    // Only the matched node goes; its siblings and its parent's attributes stay.
+                    nodeView.ParentNode.RemoveChild(nodeView);
                 }
                 Doc.Save(this.pathXML);
             }

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Xml;
 using TeldeNex.Configuracion;
 using Xunit;
 
@@ -21,6 +22,18 @@ namespace TeldeNex.Tests
             {
                 File.WriteAllText(Constantes.CONFIG_XML, original);
             }
+        }
+
+        [Fact]
+        public void DeleteNode_QuitaSoloElNodoElegidoYDejaSusHermanos()
+        {
+            string xml = Path.GetTempFileName();
+            File.WriteAllText(xml, "<Configuracion Version=\"1\"><Empresas CUIT=\"1\"/><Empresas CUIT=\"2\"/></Configuracion>");
+            new ConfigXMLRequest(xml).DeleteNode("/Configuracion/Empresas[@CUIT='1']");
+            XmlDocument doc = new XmlDocument();
+            doc.Load(xml);
+            File.Delete(xml);
+            Assert.Equal("<Configuracion Version=\"1\"><Empresas CUIT=\"2\" /></Configuracion>", doc.DocumentElement.OuterXml);
         }
     }
 }
