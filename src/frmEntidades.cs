@@ -36,8 +36,8 @@ namespace TeldeNex
         }
 
         /// <summary>
-        /// Runs before the grid removes the row, so the key is read here while the selected row
-        /// still exists; a No answer cancels and leaves _IDEntidad unchanged.
+        /// Runs before the grid removes the row, so the key is read here from the row being
+        /// deleted while it still exists; a No answer cancels and leaves _IDEntidad unchanged.
         /// </summary>
         private void dgvEntidades_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
@@ -46,7 +46,7 @@ namespace TeldeNex
                 e.Cancel = true;
                 return;
             }
-            _IDEntidad = dgvEntidades.SelectedRows[0].Cells["IDEntidad"].Value.ToString();
+            _IDEntidad = e.Row.Cells["IDEntidad"].Value.ToString();
         }
 
         /// <summary>
@@ -74,8 +74,9 @@ namespace TeldeNex
 
         private void dgvEntidades_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            // The cell value is converted without checking the row index, so a header double-click
-            // passes -1.
+            // A header double-click passes row index -1 and opens nothing.
+            if (e.RowIndex < 0)
+                return;
             int ID = Convert.ToInt32(dgvEntidades.Rows[e.RowIndex].Cells["IDEntidad"].Value);
             EditarEntidad(ID);
         }
@@ -198,6 +199,7 @@ namespace TeldeNex
                 dgvEntidades.DataSource = _docEntidades.Entidades.DefaultView;
                 ConfigurarColumnas();
             }
+            _ABM.Dispose();
         }
 
         /// <summary>

@@ -128,24 +128,24 @@ namespace TeldeNex
 					switch(tipo)
 					{
 						case 8://Transportista
-							sql += "(Nombre, Cuit, Camion, Acoplado) VALUES ('" +
+							sql += "(Nombre, Cuit, Camion, Acoplado, IDTipoEntidad) VALUES ('" +
 								Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) +
 								"','" + Escapar(txtCamion.Text) + "','" + Escapar(txtAcoplado.Text) + 
-								"');";
+								"'," + tipo + ");";
 							break;
 						case 6://Destino
-							sql += "(Nombre,Cuit,DestinoDireccion,LocalidadDestino,ProvinciaDestino) VALUES ('" +
+							sql += "(Nombre,Cuit,DestinoDireccion,LocalidadDestino,ProvinciaDestino,IDTipoEntidad) VALUES ('" +
 								Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "','" + Escapar(txtDireccion.Text) +
-								"','" + Escapar(txtLocalidad.Text) + "','" + Escapar(txtProvincia.Text) + "')";
+								"','" + Escapar(txtLocalidad.Text) + "','" + Escapar(txtProvincia.Text) + "'," + tipo + ")";
 							break;
 						case 5://Destinatario
-							sql += "(Nombre, Cuit, DestinoDireccion) VALUES ('" +
+							sql += "(Nombre, Cuit, DestinoDireccion, IDTipoEntidad) VALUES ('" +
 								Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "','" + Escapar(txtDeposito.Text) + 
-								"');";
+								"'," + tipo + ");";
 							break;
 						default:
-							sql += "(Nombre, Cuit) VALUES ('" +
-								Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "');";
+							sql += "(Nombre, Cuit, IDTipoEntidad) VALUES ('" +
+								Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "'," + tipo + ");";
 							break;
 					}						
 				}
@@ -199,6 +199,7 @@ namespace TeldeNex
 				Funciones.Cargar(cboEntidad, docTiposDeEntidad.TiposDeEntidad.DefaultView,
 					"IDTipoEntidad", "Nombre");
 				_cargado = true;
+				SeleccionoTipoDeEntidad();
 			}
 			catch (Exception ex)
 			{

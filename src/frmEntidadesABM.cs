@@ -138,7 +138,7 @@ namespace TeldeNex
             {
                 DB _db = new DB();
                 // A null SelectedValue converts to 0, which falls to the default branch and saves
-                // only Nombre and Cuit.
+                // only Nombre, Cuit and type 0.
                 int _tipo = Convert.ToInt32(cboEntidad.SelectedValue);
                 String SQL =String.Empty;
                 //CREO UNA NUEVA ENTIDAD
@@ -148,17 +148,17 @@ namespace TeldeNex
                     switch (_tipo)
                     {
                         case 8:
-                            SQL = SQL + "(Nombre, Cuit, Camion, Acoplado) VALUES ('" + Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "','" + Escapar(txtCamion.Text) + "','" + Escapar(txtAcoplado.Text) + "');";
+                            SQL = SQL + "(Nombre, Cuit, Camion, Acoplado, IDTipoEntidad) VALUES ('" + Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "','" + Escapar(txtCamion.Text) + "','" + Escapar(txtAcoplado.Text) + "'," + _tipo.ToString() + ");";
                             break;
                         case 6:
-                            SQL = SQL + "(Nombre,Cuit,DestinoDireccion,LocalidadDestino,ProvinciaDestino) VALUES ('" + Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "','" + Escapar(txtDireccion.Text) + "','" + Escapar(txtLocalidad.Text) + "','" + Escapar(txtProvincia.Text) + "')";
+                            SQL = SQL + "(Nombre,Cuit,DestinoDireccion,LocalidadDestino,ProvinciaDestino,IDTipoEntidad) VALUES ('" + Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "','" + Escapar(txtDireccion.Text) + "','" + Escapar(txtLocalidad.Text) + "','" + Escapar(txtProvincia.Text) + "'," + _tipo.ToString() + ")";
 
                             break;
                         case 5:
-                            SQL = SQL + "(Nombre, Cuit, DestinoDireccion) VALUES ('" + Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "','" + Escapar(txtDeposito.Text) + "');";
+                            SQL = SQL + "(Nombre, Cuit, DestinoDireccion, IDTipoEntidad) VALUES ('" + Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "','" + Escapar(txtDeposito.Text) + "'," + _tipo.ToString() + ");";
                             break;
                         default:
-                            SQL = SQL + "(Nombre, Cuit) VALUES ('" + Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "');";
+                            SQL = SQL + "(Nombre, Cuit, IDTipoEntidad) VALUES ('" + Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "'," + _tipo.ToString() + ");";
                             break;
                     }
                 }
@@ -218,6 +218,7 @@ namespace TeldeNex
                 _db.LeerDataSet("SELECT * FROM TiposDeEntidad WHERE IDTipoEntidad <> 9 ORDER BY Nombre", Documento_ds, Documento_ds.TiposDeEntidad.TableName);
                 Funciones.Cargar(cboEntidad,Documento_ds.TiposDeEntidad.DefaultView,"IDTipoEntidad","Nombre");
                 _cargado = true;
+                SeleccionoTipoDeEntidad();
             }
             catch (Exception ex)
             {

@@ -16,6 +16,8 @@ namespace TeldeNex.Tests
     public sealed class Dialogos : IDisposable
     {
         public readonly List<string> Mensajes = new List<string>();
+        /// <summary>Answers for the next message boxes, in turn, before the constructor's one.</summary>
+        public readonly Queue<DialogResult> Primeras = new Queue<DialogResult>();
         private readonly Timer _timer = new Timer { Interval = 50 };
         private readonly HashSet<Form> _vistos = new HashSet<Form>();
         private readonly Func<Form, bool> _otro;
@@ -36,7 +38,7 @@ namespace TeldeNex.Tests
                     {
                         _vistos.Add(f);
                         Mensajes.Add(TextoDe(f));
-                        f.DialogResult = respuesta;
+                        f.DialogResult = Primeras.Count > 0 ? Primeras.Dequeue() : respuesta;
                     }
                     else if (f.Modal && _otro != null && _otro(f))
                     {
