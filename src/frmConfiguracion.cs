@@ -292,8 +292,9 @@ namespace TeldeNex
 
         /// <summary>
         /// The CA path defaults to wsaa.crt in the application folder. Test builds replace it with
-        /// the test CA and fixed endpoints, while production builds read the endpoints from the
-        /// stored settings. The database path is always read from the stored settings.
+        /// the test CA and fixed endpoints, while production builds read the endpoints and any
+        /// stored CA path from the stored settings. The database path is always read from the
+        /// stored settings.
         /// </summary>
         private void CargarDatos()
         {
@@ -316,6 +317,8 @@ namespace TeldeNex
                 {
                     txtWSAA.Text = ConfigXMLManager.WSAA;
                     txtWSCTG.Text = ConfigXMLManager.WSCTG;
+                    if (ConfigXMLManager.EntidadCertificante != string.Empty)
+                        txtCA.Text = ConfigXMLManager.EntidadCertificante;
                 }
 
                 instalarCertificado = true;
@@ -790,6 +793,7 @@ namespace TeldeNex
             this.txtCuit.Name = "txtCuit";
             this.txtCuit.Size = new System.Drawing.Size(147, 22);
             this.txtCuit.TabIndex = 38;
+            this.txtCuit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCuit_KeyPress);
             // 
             // label11
             // 

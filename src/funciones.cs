@@ -109,10 +109,11 @@ namespace TeldeNex
             // After hyphens are removed, exactly eleven characters are required, so the digit sum
             // can read ten digits and Substring(10) yields exactly the last one.
             if (cuit.Length != 11) return false;
+            // A non-digit anywhere makes the CUIT invalid, before int.Parse could throw on it.
+            foreach (char c in cuit) if (c < '0' || c > '9') return false;
             
             //Calcula el dígito verificador y lo compara con el que tiene el cuit
             int verificador = CalcularDigitoCuit(cuit);
-            // A non-digit in the last position makes int.Parse throw instead of returning false.
             int verificadorCalculado = int.Parse(cuit.Substring(10));
             return verificador == verificadorCalculado;
         }
@@ -124,8 +125,9 @@ namespace TeldeNex
             {
                 X509Store store = new X509Store(almacen);
                 store.Open(OpenFlags.ReadWrite);
-                X509Certificate2Collection cert = store.Certificates.Find(X509FindType.FindByExtension, certificatePath, true);
-                if (cert != null)
+                X509Certificate2 certificado = new X509Certificate2(certificatePath, certificatePassword);
+                X509Certificate2Collection cert = store.Certificates.Find(X509FindType.FindBySerialNumber, certificado.SerialNumber, false);
+                if (cert.Count > 0)
                 {
                     existe = true;
                 }
@@ -153,7 +155,7 @@ namespace TeldeNex
                 X509Certificate2 certificado = null;
                 try
                 {
-                    certificado = new X509Certificate2(certificatePath, certificatePassword);
+                    certificado = new X509Certificate2(certificatePath, certificatePassword, X509KeyStorageFlags.PersistKeySet);
                 }
                 catch (Exception exception)
                 {
@@ -175,6 +177,7 @@ namespace TeldeNex
                     "Error instalando el certificado {0}.  Verifique si existe el certificado en esa ubicación.",
                     certificatePath);
                 MessageBox.Show(respuesta, "Atencion!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
             }
             return true;
         }

@@ -30,6 +30,7 @@ namespace TeldeNex.Configuracion
 
         public static string EntidadCertificante
         {
+            get { return Request.GetSingleValue("/Configuracion/EntidadCertificante"); }
             set { Request.SetSingleValue("/Configuracion/EntidadCertificante", value); }
         }
 

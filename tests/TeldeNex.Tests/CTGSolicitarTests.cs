@@ -75,6 +75,10 @@ namespace TeldeNex.Tests
                 Assert.False(frm.ACEPTAR);
                 Assert.Equal("(*) El CUIT del corredor (20123456780) es inválido.", dialogos.Mensajes.Last());
 
+                frm.Destino = "3071234567A";
+                Dialogos.Llamar(frm, "btnGenerarCTG_Click", null, EventArgs.Empty);
+                Assert.Equal("El CUIT es incorrecto.", Dialogos.Campo<ErrorProvider>(frm, "errCartaDePorte").GetError(Dialogos.Campo<TextBox>(frm, "txtDestino")));
+
                 Completar(frm, "20111111112", "12", "ABC123");
                 Assert.True(frm.ACEPTAR);
                 Assert.True(frm.NumeroCTG > 0);

@@ -67,6 +67,10 @@ namespace TeldeNex.Tests
                     Assert.Equal(new[] { "El Nombre o el CUIT de la empresa son obligatorios" }, dialogos.Mensajes);
                     Assert.Equal(0, frm.CantidadEmpresas());
 
+                    TextBox cuit = Dialogos.Campo<TextBox>(frm, "txtCuit");
+                    foreach (char c in "2a0")
+                        Dialogos.Llamar(cuit, "WndProc", Message.Create(cuit.Handle, 0x102, (IntPtr)c, IntPtr.Zero));
+                    Assert.Equal("20", cuit.Text);
                     Escribir(frm, "txtCuit", "20123456786");
                     Escribir(frm, "txtTelefonoRemitente", "341-555");
                     Dialogos.Llamar(frm, "btnExaminar_Click", null, EventArgs.Empty);
@@ -134,6 +138,42 @@ namespace TeldeNex.Tests
                         Assert.Equal(bd.Archivo, Dialogos.Campo<TextBox>(siguiente, "txtBaseDeDatos").Text);
                     }
                     Assert.True(EnAlmacen(StoreName.Root, ca, false));
+                }
+            }
+            finally
+            {
+                File.WriteAllText(Constantes.CONFIG_XML, xml);
+                EnAlmacen(StoreName.Root, ca, true);
+            }
+        }
+
+        [Fact]
+        public void Guardar_EnProduccionSinLaCANoCierra_yLaCAElegidaSeVuelveAMostrar()
+        {
+            string xml = File.ReadAllText(Constantes.CONFIG_XML);
+            string crt = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AFIPRootDesaCA.crt");
+            X509Certificate2 ca = new X509Certificate2(crt);
+            try
+            {
+                using (new BaseDePrueba())
+                using (Dialogos dialogos = new Dialogos(DialogResult.OK, f => ElegirArchivo(f, crt)))
+                {
+                    Constantes.VERSION_PRUEBA = false;
+                    using (frmConfiguracion frm = new frmConfiguracion())
+                    {
+                        frm.Show();
+                        Dialogos.Llamar(frm, "btnGuardar_Click", null, EventArgs.Empty);
+                        Assert.True(frm.Visible);
+                        Dialogos.Llamar(frm, "btnEntidadCertificacion_Click", null, EventArgs.Empty);
+                        Dialogos.Llamar(frm, "btnGuardar_Click", null, EventArgs.Empty);
+                        Assert.False(frm.Visible);
+                    }
+                    Assert.StartsWith("Error instalando el certificado", Assert.Single(dialogos.Mensajes));
+                    using (frmConfiguracion siguiente = new frmConfiguracion())
+                    {
+                        siguiente.Show();
+                        Assert.Equal(crt, Dialogos.Campo<TextBox>(siguiente, "txtCA").Text);
+                    }
                 }
             }
             finally
