@@ -178,6 +178,7 @@ namespace TeldeNex
                 modi.CargarDatos();
                 // ShowDialog blocks until the editor closes.
                 modi.ShowDialog();
+                modi.Dispose();
             }
         }
         #endregion

@@ -26,7 +26,9 @@ namespace TeldeNex
                 this.Text += " - [ VERSIÓN DE PRUEBA ]";
             }            
             ValidarEmpresaCargada();
-            AbrirListado();
+            // With no company stored, AbrirConfiguracion has already opened the listado.
+            if (_listado == null)
+                AbrirListado();
         }
 
         private void frmTeldeNex_HelpRequested(object sender, HelpEventArgs hlpevent)
