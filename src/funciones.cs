@@ -126,7 +126,7 @@ namespace TeldeNex
                 X509Store store = new X509Store(almacen);
                 store.Open(OpenFlags.ReadWrite);
                 X509Certificate2 certificado = new X509Certificate2(certificatePath, certificatePassword);
-                X509Certificate2Collection cert = store.Certificates.Find(X509FindType.FindBySerialNumber, certificado.SerialNumber, false);
+                X509Certificate2Collection cert = store.Certificates.Find(X509FindType.FindBySerialNumber, certificado.SerialNumber, true);
                 if (cert.Count > 0)
                 {
                     existe = true;
