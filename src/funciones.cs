@@ -113,8 +113,8 @@ namespace TeldeNex
             foreach (char c in cuit) if (c < '0' || c > '9') return false;
             
             //Calcula el dígito verificador y lo compara con el que tiene el cuit
-            int verificador = CalcularDigitoCuit(cuit);
-            int verificadorCalculado = int.Parse(cuit.Substring(10));
+            int verificadorCalculado = CalcularDigitoCuit(cuit);
+            int verificador = int.Parse(cuit.Substring(10));
             return verificador == verificadorCalculado;
         }
 
