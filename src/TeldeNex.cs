@@ -179,41 +179,41 @@ namespace TeldeNex
                 atrib.Value = Cuit;
                 elemento.SetAttributeNode(atrib);
 
-                XmlElement elemento5 = doc.CreateElement("Nombre");
-                elemento5.InnerText = Nombre;
-                elemento.AppendChild(elemento5);
+                XmlElement elementoNombre = doc.CreateElement("Nombre");
+                elementoNombre.InnerText = Nombre;
+                elemento.AppendChild(elementoNombre);
 
-                XmlElement elemento7 = doc.CreateElement("DomicilioReal");
-                elemento7.InnerText = DomicilioReal;
-                elemento.AppendChild(elemento7);
+                XmlElement elementoDomicilioReal = doc.CreateElement("DomicilioReal");
+                elementoDomicilioReal.InnerText = DomicilioReal;
+                elemento.AppendChild(elementoDomicilioReal);
 
-                XmlElement elemento8 = doc.CreateElement("LocalidadReal");
-                elemento8.InnerText = LocalidadReal;
-                elemento.AppendChild(elemento8);
+                XmlElement elementoLocalidadReal = doc.CreateElement("LocalidadReal");
+                elementoLocalidadReal.InnerText = LocalidadReal;
+                elemento.AppendChild(elementoLocalidadReal);
 
-                XmlElement elemento9 = doc.CreateElement("ProvinciaReal");
-                elemento9.InnerText = ProvinciaReal;
-                elemento.AppendChild(elemento9);
+                XmlElement elementoProvinciaReal = doc.CreateElement("ProvinciaReal");
+                elementoProvinciaReal.InnerText = ProvinciaReal;
+                elemento.AppendChild(elementoProvinciaReal);
 
-                XmlElement elemento10 = doc.CreateElement("DomicilioLegal");
-                elemento10.InnerText = DomicilioLegal;
-                elemento.AppendChild(elemento10);
+                XmlElement elementoDomicilioLegal = doc.CreateElement("DomicilioLegal");
+                elementoDomicilioLegal.InnerText = DomicilioLegal;
+                elemento.AppendChild(elementoDomicilioLegal);
 
-                XmlElement elemento11 = doc.CreateElement("LocalidadLegal");
-                elemento11.InnerText = LocalidadLegal;
-                elemento.AppendChild(elemento11);
+                XmlElement elementoLocalidadLegal = doc.CreateElement("LocalidadLegal");
+                elementoLocalidadLegal.InnerText = LocalidadLegal;
+                elemento.AppendChild(elementoLocalidadLegal);
 
-                XmlElement elemento12 = doc.CreateElement("ProvinciaLegal");
-                elemento12.InnerText = ProvinciaLegal;
-                elemento.AppendChild(elemento12);
+                XmlElement elementoProvinciaLegal = doc.CreateElement("ProvinciaLegal");
+                elementoProvinciaLegal.InnerText = ProvinciaLegal;
+                elemento.AppendChild(elementoProvinciaLegal);
 
-                XmlElement elemento13 = doc.CreateElement("Telefono");
-                elemento13.InnerText = Telefono;
-                elemento.AppendChild(elemento13);
+                XmlElement elementoTelefono = doc.CreateElement("Telefono");
+                elementoTelefono.InnerText = Telefono;
+                elemento.AppendChild(elementoTelefono);
 
-                XmlElement elemento14 = doc.CreateElement("Path");
-                elemento14.InnerText = Path;
-                elemento.AppendChild(elemento14);
+                XmlElement elementoPath = doc.CreateElement("Path");
+                elementoPath.InnerText = Path;
+                elemento.AppendChild(elementoPath);
 
                 //añade el ultimo elemento
                 doc.DocumentElement.InsertAfter(elemento, doc.DocumentElement.LastChild);

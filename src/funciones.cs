@@ -23,14 +23,14 @@ namespace TeldeNex
                 //Agrego un campo por si Mostrar, es igual a valor, ya que no puede repetirse 
                 //el nombre de la columna, en este caso, le agrego en el final el numero 1 para que
                 //no se produzca el error y tome como una columna mas
-                string valorAsterisco1 = campoMostrarCombo;
+                string nombreColumnaMostrar = campoMostrarCombo;
                 // A DataTable cannot hold two columns with the same name, so when value and
                 // display are the same field, the display column gets a "_1" suffix.
-                if (campoValorCombo == campoMostrarCombo) valorAsterisco1 = valorAsterisco1 + "_1";
+                if (campoValorCombo == campoMostrarCombo) nombreColumnaMostrar = nombreColumnaMostrar + "_1";
 
                 //Creamos las columnas
                 DataColumn valor = new DataColumn(campoValorCombo);
-                DataColumn mostrar = new DataColumn(valorAsterisco1);
+                DataColumn mostrar = new DataColumn(nombreColumnaMostrar);
 
                 //Añadimos las columnas  
                 dtvCombo.Columns.Add(valor);
