@@ -386,8 +386,7 @@ namespace TeldeNex
                             if (dtOrigen.Columns[unc].DataType != dcc[j].DataType)
                             {
                                 string mensaje = "El tipo de dato de la columna {0} ({3}) del resultado de la consulta no se corresponde la columna {1} ({4}) del dataset {2}.";
-                                object[] obj = new object[] { dtOrigen.Columns[unc].ColumnName, dcc[j].ColumnName, destino.DataSetName, dtOrigen.Columns[unc].DataType, dcc[j].DataType };
-                                mensaje = string.Format(mensaje, obj);
+                                mensaje = string.Format(mensaje, dtOrigen.Columns[unc].ColumnName, dcc[j].ColumnName, destino.DataSetName, dtOrigen.Columns[unc].DataType, dcc[j].DataType);
 
                                 throw new Exception(mensaje);
                             }

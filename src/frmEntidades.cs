@@ -226,12 +226,12 @@ namespace TeldeNex
                     ConfigurarColumna("Camion", "Camión", 110, 2);
                     ConfigurarColumna("Acoplado", "Acoplado", 110, 3);
                     break;
-                case ((int)TiposDeEntidad.Cliente):
+                case (int)TiposDeEntidad.Cliente:
                     ConfigurarColumna("DestinoDireccion", "Direccion", 170, 2);
                     ConfigurarColumna("LocalidadDestino", "Localidad", 120, 3);
                     ConfigurarColumna("ProvinciaDestino", "Provincia", 120, 4);
                     break;
-                case ((int)TiposDeEntidad.Plantas):
+                case (int)TiposDeEntidad.Plantas:
                     ConfigurarColumna("DestinoDireccion", "Depósito", 170, 2);
                     break;
             }
