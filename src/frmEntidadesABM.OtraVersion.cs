@@ -127,18 +127,18 @@ namespace TeldeNex
 					sql = "INSERT INTO Entidades ";
 					switch(tipo)
 					{
-						case 8://Transportista
+						case (int)TeldeNex.Clases.TipoEntidad.Chofer:
 							sql += "(Nombre, Cuit, Camion, Acoplado, IDTipoEntidad) VALUES ('" +
 								Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) +
 								"','" + Escapar(txtCamion.Text) + "','" + Escapar(txtAcoplado.Text) + 
 								"'," + tipo + ");";
 							break;
-						case 6://Destino
+						case (int)TeldeNex.Clases.TipoEntidad.Destino:
 							sql += "(Nombre,Cuit,DestinoDireccion,LocalidadDestino,ProvinciaDestino,IDTipoEntidad) VALUES ('" +
 								Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "','" + Escapar(txtDireccion.Text) +
 								"','" + Escapar(txtLocalidad.Text) + "','" + Escapar(txtProvincia.Text) + "'," + tipo + ")";
 							break;
-						case 5://Destinatario
+						case (int)TeldeNex.Clases.TipoEntidad.Destinatario:
 							sql += "(Nombre, Cuit, DestinoDireccion, IDTipoEntidad) VALUES ('" +
 								Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "','" + Escapar(txtDeposito.Text) + 
 								"'," + tipo + ");";
@@ -155,14 +155,14 @@ namespace TeldeNex
 					// Unlisted types update only Nombre and Cuit.
 					switch(tipo)
 					{
-						case 8://Transportista
+						case (int)TeldeNex.Clases.TipoEntidad.Chofer:
 							sql += ",Camion='"+Escapar(txtCamion.Text)+ "',Acoplado='"+Escapar(txtAcoplado.Text)+"'";
 							break;
-						case 6://Destino
+						case (int)TeldeNex.Clases.TipoEntidad.Destino:
 							sql += ",DestinoDireccion='"+Escapar(txtDireccion.Text)+"',LocalidadDestino='"+Escapar(txtLocalidad.Text)+
 								"',ProvinciaDestino='"+Escapar(txtProvincia.Text)+"'";
 							break;
-						case 5://Destinatario
+						case (int)TeldeNex.Clases.TipoEntidad.Destinatario:
 							sql += ",DestinoDireccion='"+Escapar(txtDeposito.Text)+"'";
 							break;
 					}
@@ -278,13 +278,13 @@ namespace TeldeNex
 			// Types 8, 6 and 5 each own one group; any other type uses only name and CUIT.
 			switch (tipo)
 			{
-				case 8://Transportista
+				case (int)TeldeNex.Clases.TipoEntidad.Chofer:
 					gbxDatosDeChofer.Visible = true;
 					break;
-				case 6://Destino
+				case (int)TeldeNex.Clases.TipoEntidad.Destino:
 					gbxDatosDeDestino.Visible = true;
 					break;
-				case 5://Destinatario
+				case (int)TeldeNex.Clases.TipoEntidad.Destinatario:
 					gbxDatosDestinatario.Visible = true;
 					break;
 			}

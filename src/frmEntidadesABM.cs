@@ -147,14 +147,14 @@ namespace TeldeNex
                     SQL = "INSERT INTO Entidades ";
                     switch (_tipo)
                     {
-                        case 8:
+                        case (int)TeldeNex.Clases.TipoEntidad.Chofer:
                             SQL = SQL + "(Nombre, Cuit, Camion, Acoplado, IDTipoEntidad) VALUES ('" + Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "','" + Escapar(txtCamion.Text) + "','" + Escapar(txtAcoplado.Text) + "'," + _tipo.ToString() + ");";
                             break;
-                        case 6:
+                        case (int)TeldeNex.Clases.TipoEntidad.Destino:
                             SQL = SQL + "(Nombre,Cuit,DestinoDireccion,LocalidadDestino,ProvinciaDestino,IDTipoEntidad) VALUES ('" + Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "','" + Escapar(txtDireccion.Text) + "','" + Escapar(txtLocalidad.Text) + "','" + Escapar(txtProvincia.Text) + "'," + _tipo.ToString() + ")";
 
                             break;
-                        case 5:
+                        case (int)TeldeNex.Clases.TipoEntidad.Destinatario:
                             SQL = SQL + "(Nombre, Cuit, DestinoDireccion, IDTipoEntidad) VALUES ('" + Escapar(txtNombre.Text) + "','" + Escapar(txtCuit.Text) + "','" + Escapar(txtDeposito.Text) + "'," + _tipo.ToString() + ");";
                             break;
                         default:
@@ -170,14 +170,14 @@ namespace TeldeNex
                    // columns as they are.
                    switch (_tipo)
                     {
-                        case 8:
+                        case (int)TeldeNex.Clases.TipoEntidad.Chofer:
                             SQL = SQL + ",Camion='" + Escapar(txtCamion.Text) + "',Acoplado='" + Escapar(txtAcoplado.Text) + "'";
                             break;
-                        case 6:
+                        case (int)TeldeNex.Clases.TipoEntidad.Destino:
                        SQL = SQL + ",DestinoDireccion='" + Escapar(txtDireccion.Text) + "',LocalidadDestino='" + Escapar(txtLocalidad.Text) + "',ProvinciaDestino='" + Escapar(txtProvincia.Text) + "'";
 
                             break;
-                        case 5:
+                        case (int)TeldeNex.Clases.TipoEntidad.Destinatario:
                             SQL = SQL + ",DestinoDireccion='" + Escapar(txtDeposito.Text) + "'";
                             break;
                     }
@@ -295,13 +295,13 @@ namespace TeldeNex
                 return;
             switch (Convert.ToInt32(cboEntidad.SelectedValue))
             {
-                case 8://TRANSPORTISTA
+                case (int)TeldeNex.Clases.TipoEntidad.Chofer:
                     gbxDatosDeChofer.Visible = true;
                     break;
-                case 6://DESTINO
+                case (int)TeldeNex.Clases.TipoEntidad.Destino:
                     gbxDatosDeDestino.Visible = true;
                     break;
-                case 5://DESTINATARIO
+                case (int)TeldeNex.Clases.TipoEntidad.Destinatario:
                     gbxDatosDestinatario.Visible = true;
                     break;
                 default:
