@@ -87,7 +87,7 @@ namespace TeldeNex
 
         #region Eventos
 
-        private void frmConfig_Load(object sender, System.EventArgs e)
+        private void frmConfiguracion_Load(object sender, System.EventArgs e)
         {
             // Loads the values first, so the test-build fields are already filled when they are
             // locked below.
@@ -980,7 +980,7 @@ namespace TeldeNex
             this.Name = "frmConfiguracion";
             this.Padding = new System.Windows.Forms.Padding(5, 3, 5, 5);
             this.Text = "Configuración";
-            this.Load += new System.EventHandler(this.frmConfig_Load);
+            this.Load += new System.EventHandler(this.frmConfiguracion_Load);
             this.gbxConfigEmpresa.ResumeLayout(false);
             this.gbxConfigEmpresa.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvEmpresas)).EndInit();
