@@ -550,11 +550,11 @@ namespace TeldeNex
                     txtCartaDePorte.ReadOnly = true;
                 }
 
-                LoginTicket l = new LoginTicket();
-                string login = l.ObtenerLoginTicketResponse("wsctg", URL_WSAA, PATH_CERTIFICADO, true);
+                LoginTicket ticket = new LoginTicket();
+                string login = ticket.ObtenerLoginTicketResponse("wsctg", URL_WSAA, PATH_CERTIFICADO, true);
 
-                this.SIGN = l.Sign;
-                this.TOKEN = l.Token;
+                this.SIGN = ticket.Sign;
+                this.TOKEN = ticket.Token;
 
                 // Species and harvest lists throw to here, so a failure in one stops the lists
                 // after it.
@@ -670,9 +670,9 @@ namespace TeldeNex
                 DocLocalidades ds = new DocLocalidades();
 
                 // A null locality array makes foreach throw, which is caught below.
-                foreach (localidadType Localidades in Respuesta.arrayLocalidades)
+                foreach (localidadType localidad in Respuesta.arrayLocalidades)
                 {
-                    ds.Localidades.AddLocalidadesRow(Localidades.codigo, Localidades.descripcion);
+                    ds.Localidades.AddLocalidadesRow(localidad.codigo, localidad.descripcion);
                 }
 
                 ds.Localidades.DefaultView.Sort = "Nombre";
@@ -717,9 +717,9 @@ namespace TeldeNex
 
                 DocLocalidades ds = new DocLocalidades();
 
-                foreach (localidadType Localidades in Respuesta.arrayLocalidades)
+                foreach (localidadType localidad in Respuesta.arrayLocalidades)
                 {
-                    ds.Localidades.AddLocalidadesRow(Localidades.codigo, Localidades.descripcion);
+                    ds.Localidades.AddLocalidadesRow(localidad.codigo, localidad.descripcion);
                 }
 
                 ds.Localidades.DefaultView.Sort = "Nombre";
@@ -759,9 +759,9 @@ namespace TeldeNex
             
             DocEspecies ds = new DocEspecies();
 
-            foreach (especieType cosecha in Respuesta.arrayEspecies)
+            foreach (especieType especie in Respuesta.arrayEspecies)
             {
-                ds.Especies.AddEspeciesRow(cosecha.codigo, cosecha.descripcion);
+                ds.Especies.AddEspeciesRow(especie.codigo, especie.descripcion);
             }
             ds.Especies.DefaultView.Sort = "Nombre";
             cboEspecie.DataSource = ds.Especies.DefaultView;
