@@ -442,31 +442,31 @@ namespace TeldeNex
 				{
 					// These parameter names must match the ones declared in RepCTGGenerado.rdlc.
 					// SetParameters fails on a name the report does not define.
-					ReportParameter reportParameter1 = new ReportParameter();
-					reportParameter1.Name = "CodigoTrazabilidad";
-					reportParameter1.Values.Add(_returnCTG.datosSolicitarCTGResponse.datosSolicitarCTG.ctg.ToString());
+					ReportParameter repCodigoTrazabilidad = new ReportParameter();
+					repCodigoTrazabilidad.Name = "CodigoTrazabilidad";
+					repCodigoTrazabilidad.Values.Add(_returnCTG.datosSolicitarCTGResponse.datosSolicitarCTG.ctg.ToString());
 					
-					ReportParameter reportParameter2 = new ReportParameter();
-					reportParameter2.Name = "CartaDePorte";
-					reportParameter2.Values.Add(_returnCTG.datosSolicitarCTGResponse.cartaPorte.ToString());
+					ReportParameter repCartaDePorte = new ReportParameter();
+					repCartaDePorte.Name = "CartaDePorte";
+					repCartaDePorte.Values.Add(_returnCTG.datosSolicitarCTGResponse.cartaPorte.ToString());
 
-					ReportParameter reportParameter3 = new ReportParameter();
-					reportParameter3.Name = "FechaEmision";
-					reportParameter3.Values.Add(_returnCTG.datosSolicitarCTGResponse.datosSolicitarCTG.fechaEmision.ToString());
+					ReportParameter repFechaEmision = new ReportParameter();
+					repFechaEmision.Name = "FechaEmision";
+					repFechaEmision.Values.Add(_returnCTG.datosSolicitarCTGResponse.datosSolicitarCTG.fechaEmision.ToString());
 
-					ReportParameter reportParameter4 = new ReportParameter();
-					reportParameter4.Name = "FechaVigenciaDesde";
-					reportParameter4.Values.Add(_returnCTG.datosSolicitarCTGResponse.datosSolicitarCTG.fechaVigenciaDesde.ToString());
+					ReportParameter repFechaVigenciaDesde = new ReportParameter();
+					repFechaVigenciaDesde.Name = "FechaVigenciaDesde";
+					repFechaVigenciaDesde.Values.Add(_returnCTG.datosSolicitarCTGResponse.datosSolicitarCTG.fechaVigenciaDesde.ToString());
 
-					ReportParameter reportParameter5 = new ReportParameter();
-					reportParameter5.Name = "FechaVigenciaHasta";
-					reportParameter5.Values.Add(_returnCTG.datosSolicitarCTGResponse.datosSolicitarCTG.fechaVigenciaHasta.ToString());
+					ReportParameter repFechaVigenciaHasta = new ReportParameter();
+					repFechaVigenciaHasta.Name = "FechaVigenciaHasta";
+					repFechaVigenciaHasta.Values.Add(_returnCTG.datosSolicitarCTGResponse.datosSolicitarCTG.fechaVigenciaHasta.ToString());
 
 					frmReportes rep = new frmReportes();
 					rep.Titulo = "CTG otorgado exitosamente.";
 					rep.LocalReport.ReportPath = Application.StartupPath + "\\RepCTGGenerado.rdlc";
 					LocalReport local = rep.LocalReport;
-					local.SetParameters(new ReportParameter[] { reportParameter1, reportParameter2, reportParameter3, reportParameter4, reportParameter5 });
+					local.SetParameters(new ReportParameter[] { repCodigoTrazabilidad, repCartaDePorte, repFechaEmision, repFechaVigenciaDesde, repFechaVigenciaHasta });
 					rep.LocalReport.Refresh();
 					rep.Show();
 					
