@@ -465,8 +465,7 @@ namespace TeldeNex
 					frmReportes rep = new frmReportes();
 					rep.Titulo = "CTG otorgado exitosamente.";
 					rep.LocalReport.ReportPath = Application.StartupPath + "\\RepCTGGenerado.rdlc";
-					LocalReport local = rep.LocalReport;
-					local.SetParameters(new ReportParameter[] { repCodigoTrazabilidad, repCartaDePorte, repFechaEmision, repFechaVigenciaDesde, repFechaVigenciaHasta });
+					rep.LocalReport.SetParameters(new ReportParameter[] { repCodigoTrazabilidad, repCartaDePorte, repFechaEmision, repFechaVigenciaDesde, repFechaVigenciaHasta });
 					rep.LocalReport.Refresh();
 					rep.Show();
 					
