@@ -879,7 +879,7 @@ namespace TeldeNex
 		/// </summary>
 		private bool Validar()
 		{
-			bool Error = true;
+			bool BuenDato = true;
 
 			errCartaDePorte.Clear();
 
@@ -887,46 +887,46 @@ namespace TeldeNex
 			{
 				errCartaDePorte.SetError(txtCartaDePorte, "El campo Carta de Porte es obligatorio.");
 				txtCartaDePorte.Focus();
-				Error = false;
+				BuenDato = false;
 			}
 			else if (txtCartaDePorte.Text.Length < 9)
 			{
 				errCartaDePorte.SetError(txtCartaDePorte, "El campo Carta de Porte debe tener entre 9 y 12 caracteres.");
 				txtCartaDePorte.Focus();
-				Error = false;
+				BuenDato = false;
 			}
 
 			if (cboEspecie.SelectedValue == null)
 			{
 				errCartaDePorte.SetError(cboEspecie, "El campo Especie es obligatorio.");
 				cboEspecie.Focus();
-				Error = false;
+				BuenDato = false;
 			}
 		
 			if (txtCanjeador.Text != string.Empty)
 			{
 				if (!ValidarCuit(txtCanjeador))
-					Error = false;
+					BuenDato = false;
 			}
 
 			if (!ValidarCuit(txtDestino))
-				Error = false;
+				BuenDato = false;
 
 			if (!ValidarCuit(txtDestinatario))
-				Error = false;
+				BuenDato = false;
 
 			if (cboLocalidadOrigen.SelectedValue == null)
 			{
 				errCartaDePorte.SetError(cboLocalidadOrigen, "El campo Localidad es obligatorio.");
 				cboLocalidadOrigen.Focus();
-				Error = false;
+				BuenDato = false;
 			}
 
 			if (cboLocalidadDestino.SelectedValue == null)
 			{
 				errCartaDePorte.SetError(cboLocalidadDestino, "El campo Localidad es obligatorio.");
 				cboLocalidadDestino.Focus();
-				Error = false;
+				BuenDato = false;
 			}
 
 			// Weight must be between 1 and 40000 kg; MaxLength 5 keeps typed input in the Int32
@@ -936,23 +936,23 @@ namespace TeldeNex
 			{
 				errCartaDePorte.SetError(txtPesoNeto, "El campo Peso Neto es obligatorio y menor a 40.000 kg");
 				txtPesoNeto.Focus();
-				Error = false;	
+				BuenDato = false;	
 			}
 
 			if (txtCuitTransportista.Text.Trim() != string.Empty)
 			{
 				if (!ValidarCuit(txtCuitTransportista))
-					Error = false;
+					BuenDato = false;
 			}
 
 			if (txtKilometros.Text.Trim() == string.Empty)
 			{
 				errCartaDePorte.SetError(txtKilometros, "Los kilometros son obligatorios.");
 				txtKilometros.Focus();
-				Error = false;	
+				BuenDato = false;	
 			}
 
-			return Error;
+			return BuenDato;
 		}
 
 		/// <summary>
@@ -961,16 +961,16 @@ namespace TeldeNex
 		/// </summary>
 		private bool ValidarCuit(TextBox textBox)
 		{
-			bool Error = false;
-			Error = Funciones.ValidaCuit(textBox.Text);
+			bool valido = false;
+			valido = Funciones.ValidaCuit(textBox.Text);
 
-			if (! Error)
+			if (! valido)
 			{
 				errCartaDePorte.SetError(textBox, "El CUIT es incorrecto.");
 				textBox.Focus();
 			}
 
-			return Error;
+			return valido;
 		}
 
 		#region Código generado por el Diseñador de Windows Forms
