@@ -398,9 +398,9 @@ namespace TeldeNex
 				// otherwise a second call fetches the full CTG detail.
 				if (!cbxMostrarDetalleCTG.Checked)
 				{
-					ReportParameter NuevoParametro = new ReportParameter();
-					NuevoParametro.Name = "CodigoTrazabilidad";
-					NuevoParametro.Values.Add(response.datosSolicitarCTGResponse.datosSolicitarCTG.ctg.ToString());
+					ReportParameter CodigoTrazabilidad = new ReportParameter();
+					CodigoTrazabilidad.Name = "CodigoTrazabilidad";
+					CodigoTrazabilidad.Values.Add(response.datosSolicitarCTGResponse.datosSolicitarCTG.ctg.ToString());
 
 					ReportParameter CartaPorte = new ReportParameter();
 					CartaPorte.Name = "CartaDePorte";
@@ -422,7 +422,7 @@ namespace TeldeNex
 					frmReportes.Titulo = "CTG otorgado exitosamente.";
 					frmReportes.LocalReport.ReportPath = Application.StartupPath + "\\RepCTGGenerado.rdlc";
 
-					frmReportes.LocalReport.SetParameters(new ReportParameter[] { NuevoParametro, CartaPorte, FechaEmision, FechaDesde, FechaHasta });
+					frmReportes.LocalReport.SetParameters(new ReportParameter[] { CodigoTrazabilidad, CartaPorte, FechaEmision, FechaDesde, FechaHasta });
 					frmReportes.LocalReport.Refresh();
 					frmReportes.Show();
 				}
@@ -774,9 +774,9 @@ namespace TeldeNex
 					throw new Exception(Errores);
 
 
-				ReportParameter NuevoParametro = new ReportParameter();
-				NuevoParametro.Name = "CodigoTrazabilidad";
-				NuevoParametro.Values.Add(response.consultarDetalleCTGDatos.ctg.ToString());
+				ReportParameter CodigoTrazabilidad = new ReportParameter();
+				CodigoTrazabilidad.Name = "CodigoTrazabilidad";
+				CodigoTrazabilidad.Values.Add(response.consultarDetalleCTGDatos.ctg.ToString());
 						
 				ReportParameter Solicitante = new ReportParameter();
 				Solicitante.Name = "Solicitante";
@@ -861,7 +861,7 @@ namespace TeldeNex
 				frmReportes frmReportes = new frmReportes();
 				frmReportes.Titulo = "Detalle de Código de Trazabilidad de Granos.";
 				frmReportes.LocalReport.ReportPath = Application.StartupPath + "\\RepCTGDetalle.rdlc";
-				frmReportes.LocalReport.SetParameters(new ReportParameter[] { NuevoParametro, Solicitante, CartaPorte, Estado, FechaEmision, FechaDesde, FechaHasta,
+				frmReportes.LocalReport.SetParameters(new ReportParameter[] { CodigoTrazabilidad, Solicitante, CartaPorte, Estado, FechaEmision, FechaDesde, FechaHasta,
 																				Especie, CuitCanjeador, CuitDestino, CuitDestinatario, Establecimiento, LocalidadOrigen,
 																				LocalidadDestino, Cosecha, CuitTransportista, CantidadHoras, PatenteVehiculo, PesoNeto, Kmrecorridos, TarifaReferencia});
 				frmReportes.LocalReport.Refresh();
