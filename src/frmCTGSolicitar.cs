@@ -592,23 +592,23 @@ namespace TeldeNex
             if (msg != string.Empty)
                 throw new Exception(msg);
 
-            DocProvincias ds = new DocProvincias();
-            DocProvincias ds2 = new DocProvincias();
+            DocProvincias dsOrigen = new DocProvincias();
+            DocProvincias dsDestino = new DocProvincias();
 
             foreach (provinciaType provincia in Respuesta.arrayProvincias)
             {
-                ds.Provincias.AddProvinciasRow(provincia.codigo, provincia.descripcion);
-                ds2.Provincias.AddProvinciasRow(provincia.codigo, provincia.descripcion);
+                dsOrigen.Provincias.AddProvinciasRow(provincia.codigo, provincia.descripcion);
+                dsDestino.Provincias.AddProvinciasRow(provincia.codigo, provincia.descripcion);
             }
 
             // Both province views are sorted by Nombre.
-            ds.Provincias.DefaultView.Sort = "Nombre";
-            cboProvinciaOrigen.DataSource = ds.Provincias.DefaultView;
+            dsOrigen.Provincias.DefaultView.Sort = "Nombre";
+            cboProvinciaOrigen.DataSource = dsOrigen.Provincias.DefaultView;
             cboProvinciaOrigen.DisplayMember = "Nombre";
             cboProvinciaOrigen.ValueMember = "IDProvincia";
 
-            ds2.Provincias.DefaultView.Sort = "Nombre";
-            cboProvinciaDestino.DataSource = ds2.Provincias.DefaultView;
+            dsDestino.Provincias.DefaultView.Sort = "Nombre";
+            cboProvinciaDestino.DataSource = dsDestino.Provincias.DefaultView;
             cboProvinciaDestino.DisplayMember = "Nombre";
             cboProvinciaDestino.ValueMember = "IDProvincia";
 
