@@ -550,11 +550,11 @@ namespace TeldeNex
                     txtCartaDePorte.ReadOnly = true;
                 }
 
-                LoginTicket l = new LoginTicket();
-                string login = l.ObtenerLoginTicketResponse("wsctg", URL_WSAA, PATH_CERTIFICADO, true);
+                LoginTicket ticket = new LoginTicket();
+                string login = ticket.ObtenerLoginTicketResponse("wsctg", URL_WSAA, PATH_CERTIFICADO, true);
 
-                this.SIGN = l.Sign;
-                this.TOKEN = l.Token;
+                this.SIGN = ticket.Sign;
+                this.TOKEN = ticket.Token;
 
                 // Species and harvest lists throw to here, so a failure in one stops the lists
                 // after it.
@@ -592,23 +592,23 @@ namespace TeldeNex
             if (msg != string.Empty)
                 throw new Exception(msg);
 
-            DocProvincias ds = new DocProvincias();
-            DocProvincias ds2 = new DocProvincias();
+            DocProvincias dsOrigen = new DocProvincias();
+            DocProvincias dsDestino = new DocProvincias();
 
             foreach (provinciaType provincia in Respuesta.arrayProvincias)
             {
-                ds.Provincias.AddProvinciasRow(provincia.codigo, provincia.descripcion);
-                ds2.Provincias.AddProvinciasRow(provincia.codigo, provincia.descripcion);
+                dsOrigen.Provincias.AddProvinciasRow(provincia.codigo, provincia.descripcion);
+                dsDestino.Provincias.AddProvinciasRow(provincia.codigo, provincia.descripcion);
             }
 
             // Both province views are sorted by Nombre.
-            ds.Provincias.DefaultView.Sort = "Nombre";
-            cboProvinciaOrigen.DataSource = ds.Provincias.DefaultView;
+            dsOrigen.Provincias.DefaultView.Sort = "Nombre";
+            cboProvinciaOrigen.DataSource = dsOrigen.Provincias.DefaultView;
             cboProvinciaOrigen.DisplayMember = "Nombre";
             cboProvinciaOrigen.ValueMember = "IDProvincia";
 
-            ds2.Provincias.DefaultView.Sort = "Nombre";
-            cboProvinciaDestino.DataSource = ds2.Provincias.DefaultView;
+            dsDestino.Provincias.DefaultView.Sort = "Nombre";
+            cboProvinciaDestino.DataSource = dsDestino.Provincias.DefaultView;
             cboProvinciaDestino.DisplayMember = "Nombre";
             cboProvinciaDestino.ValueMember = "IDProvincia";
 
@@ -670,9 +670,9 @@ namespace TeldeNex
                 DocLocalidades ds = new DocLocalidades();
 
                 // A null locality array makes foreach throw, which is caught below.
-                foreach (localidadType Localidades in Respuesta.arrayLocalidades)
+                foreach (localidadType localidad in Respuesta.arrayLocalidades)
                 {
-                    ds.Localidades.AddLocalidadesRow(Localidades.codigo, Localidades.descripcion);
+                    ds.Localidades.AddLocalidadesRow(localidad.codigo, localidad.descripcion);
                 }
 
                 ds.Localidades.DefaultView.Sort = "Nombre";
@@ -717,9 +717,9 @@ namespace TeldeNex
 
                 DocLocalidades ds = new DocLocalidades();
 
-                foreach (localidadType Localidades in Respuesta.arrayLocalidades)
+                foreach (localidadType localidad in Respuesta.arrayLocalidades)
                 {
-                    ds.Localidades.AddLocalidadesRow(Localidades.codigo, Localidades.descripcion);
+                    ds.Localidades.AddLocalidadesRow(localidad.codigo, localidad.descripcion);
                 }
 
                 ds.Localidades.DefaultView.Sort = "Nombre";
@@ -759,9 +759,9 @@ namespace TeldeNex
             
             DocEspecies ds = new DocEspecies();
 
-            foreach (especieType cosecha in Respuesta.arrayEspecies)
+            foreach (especieType especie in Respuesta.arrayEspecies)
             {
-                ds.Especies.AddEspeciesRow(cosecha.codigo, cosecha.descripcion);
+                ds.Especies.AddEspeciesRow(especie.codigo, especie.descripcion);
             }
             ds.Especies.DefaultView.Sort = "Nombre";
             cboEspecie.DataSource = ds.Especies.DefaultView;
