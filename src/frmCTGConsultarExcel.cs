@@ -333,15 +333,15 @@ namespace TeldeNex
                     return;
                 }
 
-                TeldeNex.wsCTGv1.authType authType = new TeldeNex.wsCTGv1.authType();
-                authType.cuitRepresentado = CUIT;
-                authType.sign = SIGN;
-                authType.token = TOKEN;
+                TeldeNex.wsCTGv1.authType auth = new TeldeNex.wsCTGv1.authType();
+                auth.cuitRepresentado = CUIT;
+                auth.sign = SIGN;
+                auth.token = TOKEN;
 
-                TeldeNex.wsCTGv1.consultarCTGRequestType consultarCTGRequestType = new TeldeNex.wsCTGv1.consultarCTGRequestType();
-                consultarCTGRequestType.auth = authType;
+                TeldeNex.wsCTGv1.consultarCTGRequestType consultarCTG = new TeldeNex.wsCTGv1.consultarCTGRequestType();
+                consultarCTG.auth = auth;
 
-                TeldeNex.wsCTGv1.consultarCTGDatosType consultarCTGDatosType = new TeldeNex.wsCTGv1.consultarCTGDatosType();
+                TeldeNex.wsCTGv1.consultarCTGDatosType consultarCTGDatos = new TeldeNex.wsCTGv1.consultarCTGDatosType();
 
                 // Each numeric filter is sent only when its box is filled; the Specified flag
                 // tells the SOAP serializer to leave out an empty value rather than send zero.
@@ -349,49 +349,49 @@ namespace TeldeNex
                 {
                     // A value that does not parse as a long throws here, and the outer catch shows
                     // the message.
-                    consultarCTGDatosType.cartaPorte = Convert.ToInt64(txtCartaDePorte.Text);
-                    consultarCTGDatosType.cartaPorteSpecified = true;
+                    consultarCTGDatos.cartaPorte = Convert.ToInt64(txtCartaDePorte.Text);
+                    consultarCTGDatos.cartaPorteSpecified = true;
                 }
-                else consultarCTGDatosType.cartaPorteSpecified = false;
+                else consultarCTGDatos.cartaPorteSpecified = false;
 
                 if (txtCTG.Text.Trim() != string.Empty)
                 {
-                    consultarCTGDatosType.ctg = Convert.ToInt64(txtCTG.Text);
-                    consultarCTGDatosType.ctgSpecified = true;
+                    consultarCTGDatos.ctg = Convert.ToInt64(txtCTG.Text);
+                    consultarCTGDatos.ctgSpecified = true;
                 }
-                else consultarCTGDatosType.ctgSpecified = false;
+                else consultarCTGDatos.ctgSpecified = false;
 
                 if (txtCuitDestino.Text.Trim() != string.Empty)
                 {
-                    consultarCTGDatosType.cuitDestino = Convert.ToInt64(txtCuitDestino.Text);
-                    consultarCTGDatosType.cuitDestinoSpecified = true;
+                    consultarCTGDatos.cuitDestino = Convert.ToInt64(txtCuitDestino.Text);
+                    consultarCTGDatos.cuitDestinoSpecified = true;
                 }
-                else consultarCTGDatosType.cuitDestinoSpecified = false;
+                else consultarCTGDatos.cuitDestinoSpecified = false;
 
                 if (txtSolicitante.Text.Trim() != string.Empty)
                 {
-                    consultarCTGDatosType.cuitSolicitante = Convert.ToInt64(txtSolicitante.Text);
-                    consultarCTGDatosType.cuitSolicitanteSpecified = true;
+                    consultarCTGDatos.cuitSolicitante = Convert.ToInt64(txtSolicitante.Text);
+                    consultarCTGDatos.cuitSolicitanteSpecified = true;
                 }
-                else consultarCTGDatosType.cuitSolicitanteSpecified = false;
+                else consultarCTGDatos.cuitSolicitanteSpecified = false;
 
                 // The service receives dates as dd/MM/yyyy text, for example 05/03/2024, not as
                 // date types.
-                consultarCTGDatosType.fechaEmisionDesde = dtpFechaEmisionDesde.Value.ToString("dd/MM/yyyy");
-                consultarCTGDatosType.fechaEmisionHasta = dtpFechaEmisionHasta.Value.ToString("dd/MM/yyyy");
+                consultarCTGDatos.fechaEmisionDesde = dtpFechaEmisionDesde.Value.ToString("dd/MM/yyyy");
+                consultarCTGDatos.fechaEmisionHasta = dtpFechaEmisionHasta.Value.ToString("dd/MM/yyyy");
 
                 // An empty plate leaves patente unset, so it is not sent.
                 if (txtPatente.Text.Trim() != string.Empty)
                 {
-                    consultarCTGDatosType.patente = txtPatente.Text;
+                    consultarCTGDatos.patente = txtPatente.Text;
                 }
 
-                consultarCTGRequestType.consultarCTGDatos = consultarCTGDatosType;
+                consultarCTG.consultarCTGDatos = consultarCTGDatos;
 
-                TeldeNex.wsCTGv1.CTGService_v11 wsCTGv1 = new TeldeNex.wsCTGv1.CTGService_v11();
-                wsCTGv1.Url = URL_WSCTG;
+                TeldeNex.wsCTGv1.CTGService_v11 wsCTG = new TeldeNex.wsCTGv1.CTGService_v11();
+                wsCTG.Url = URL_WSCTG;
 
-                TeldeNex.wsCTGv1.consultarCTGExcelReturnType result = wsCTGv1.consultarCTGExcel(consultarCTGRequestType);
+                TeldeNex.wsCTGv1.consultarCTGExcelReturnType result = wsCTG.consultarCTGExcel(consultarCTG);
 
                 // A non-empty message from the service is rethrown, so the outer catch shows it
                 // and no file dialog opens.
