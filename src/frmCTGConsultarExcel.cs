@@ -414,17 +414,17 @@ namespace TeldeNex
 
                 string strPath = sfdExcel.FileName;
                 // FileMode.Create overwrites an existing file at the chosen path.
-                FileStream fsPDF = new FileStream(strPath, FileMode.Create, FileAccess.Write);
+                FileStream fsExcel = new FileStream(strPath, FileMode.Create, FileAccess.Write);
                 try
                 {
-                    fsPDF.Write(xlsBytes, 0, xlsBytes.Length);
-                    fsPDF.Flush();
-                    fsPDF.Close();
+                    fsExcel.Write(xlsBytes, 0, xlsBytes.Length);
+                    fsExcel.Flush();
+                    fsExcel.Close();
                 }
                 finally
                 {
-                    if (fsPDF != null)
-                        ((IDisposable)fsPDF).Dispose();
+                    if (fsExcel != null)
+                        fsExcel.Dispose();
                 }
 
                 MessageBox.Show("El archivo excel se genero exitosamente.", "Atención!!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
