@@ -264,7 +264,7 @@ namespace TeldeNex
             this.Padding = new System.Windows.Forms.Padding(5, 3, 5, 5);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Consultar CTG en archivo excel";
-            this.Load += new System.EventHandler(this.frmCTGConsultar_Load);
+            this.Load += new System.EventHandler(this.frmCTGConsultarExcel_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.errCartaDePorte)).EndInit();
@@ -294,7 +294,7 @@ namespace TeldeNex
         /// Configuration has to be read first, since CargaDatos requests the login ticket with the
         /// WSAA URL and certificate path set here.
         /// </summary>
-        private void frmCTGConsultar_Load(object sender, System.EventArgs e)
+        private void frmCTGConsultarExcel_Load(object sender, System.EventArgs e)
         {
             RecuperarParametrosConfiguracion();
             CargaDatos();
