@@ -322,15 +322,15 @@ namespace TeldeNex
                 tarifaReferenciada.Values.Add(ret.consultarDetalleCTGDatos.tarifaReferencia.ToString());
 
                 //mostrar el reporte
-                frmReportes f = new frmReportes();
-                f.Titulo = "Detalle de Código de Trazabilidad de Granos.";
+                frmReportes frmCtgDetalle = new frmReportes();
+                frmCtgDetalle.Titulo = "Detalle de Código de Trazabilidad de Granos.";
                 // The .rdlc file is read from the executable's folder, whatever the process working
                 // directory.
-                f.LocalReport.ReportPath = Application.StartupPath + "\\RepCTGDetalle.rdlc";
+                frmCtgDetalle.LocalReport.ReportPath = Application.StartupPath + "\\RepCTGDetalle.rdlc";
                 // Every name given here must exist as a parameter in RepCTGDetalle.rdlc.
                 // SetParameters throws for an unknown name, and the catch below then shows that
                 // message.
-                f.LocalReport.SetParameters(new ReportParameter[]
+                frmCtgDetalle.LocalReport.SetParameters(new ReportParameter[]
                                                 {
                                                     codTrazabilidad,
                                                     solicitante,
@@ -354,9 +354,9 @@ namespace TeldeNex
                                                     kmRecorridos,
                                                     tarifaReferenciada
                                                 });
-                f.LocalReport.Refresh();
+                frmCtgDetalle.LocalReport.Refresh();
                 // The report window is modeless, so each double-click opens another window.
-                f.Show();
+                frmCtgDetalle.Show();
             }
             catch (Exception ex)
             {

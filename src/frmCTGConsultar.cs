@@ -413,14 +413,14 @@ namespace TeldeNex
                     txtCartaDePorte.Text = "512345678";
                 }
 
-                LoginTicket obj = new LoginTicket();
+                LoginTicket objLoginTicket = new LoginTicket();
                 // Obtains the access ticket for the "wsctg" service. The Sign and Token it yields
                 // are stored once and reused by every query and detail request while the form is
                 // open.
-                string RespuestaLogin = obj.ObtenerLoginTicketResponse("wsctg", URL_WSAA, PATH_CERTIFICADO, true);
+                string RespuestaLogin = objLoginTicket.ObtenerLoginTicketResponse("wsctg", URL_WSAA, PATH_CERTIFICADO, true);
 
-                SIGN = obj.Sign;
-                TOKEN = obj.Token;
+                SIGN = objLoginTicket.Sign;
+                TOKEN = objLoginTicket.Token;
             }
             catch (Exception e)
             {
