@@ -173,9 +173,9 @@ namespace TeldeNex
 
             // Rows are added in the order the service returns them; the sort on Nombre that
             // follows decides what the user sees.
-            foreach (provinciaType _provinciaType in result.arrayProvincias)
+            foreach (provinciaType provincia in result.arrayProvincias)
             {
-                _DocProvincias.Provincias.AddProvinciasRow(_provinciaType.codigo, _provinciaType.descripcion);
+                _DocProvincias.Provincias.AddProvinciasRow(provincia.codigo, provincia.descripcion);
             }
 
             _DocProvincias.Provincias.DefaultView.Sort = "Nombre";
@@ -222,9 +222,9 @@ namespace TeldeNex
 
                 DocLocalidades _DocLocalidades = new DocLocalidades();
 
-                foreach (localidadType _localidadType in result.arrayLocalidades)
+                foreach (localidadType localidad in result.arrayLocalidades)
                 {
-                    _DocLocalidades.Localidades.AddLocalidadesRow(_localidadType.codigo, _localidadType.descripcion);
+                    _DocLocalidades.Localidades.AddLocalidadesRow(localidad.codigo, localidad.descripcion);
                 }
 
                 _DocLocalidades.Localidades.DefaultView.Sort = "Nombre";
@@ -261,13 +261,13 @@ namespace TeldeNex
                 // FormatException and are reported by the catch below.
                 request.cuitDestino = Convert.ToInt64(txtCuitDestino.Text);
 
-                datosDesviarCTGType datosDesviarCTGType = new datosDesviarCTGType();
-                datosDesviarCTGType.cartaPorte = Convert.ToInt64(txtCartaDePorte.Text);
+                datosDesviarCTGType datosDesviarCTG = new datosDesviarCTGType();
+                datosDesviarCTG.cartaPorte = Convert.ToInt64(txtCartaDePorte.Text);
                 // SelectedValue comes from IDLocalidad through the sorted view; Validar guarantees
                 // it is not null, so a locality has been picked.
-                datosDesviarCTGType.codigoLocalidadDestino = Convert.ToInt32(cboLocalidad.SelectedValue);
-                datosDesviarCTGType.ctg = Convert.ToInt64(txtCTG.Text);
-                request.datosDesviarCTG = datosDesviarCTGType;
+                datosDesviarCTG.codigoLocalidadDestino = Convert.ToInt32(cboLocalidad.SelectedValue);
+                datosDesviarCTG.ctg = Convert.ToInt64(txtCTG.Text);
+                request.datosDesviarCTG = datosDesviarCTG;
 
 
                 CTGService_v11 CTGService = new CTGService_v11();
