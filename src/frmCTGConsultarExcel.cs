@@ -264,7 +264,7 @@ namespace TeldeNex
             this.Padding = new System.Windows.Forms.Padding(5, 3, 5, 5);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Consultar CTG en archivo excel";
-            this.Load += new System.EventHandler(this.frmCTGConsultar_Load);
+            this.Load += new System.EventHandler(this.frmCTGConsultarExcel_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.errCartaDePorte)).EndInit();
@@ -294,7 +294,7 @@ namespace TeldeNex
         /// Configuration has to be read first, since CargaDatos requests the login ticket with the
         /// WSAA URL and certificate path set here.
         /// </summary>
-        private void frmCTGConsultar_Load(object sender, System.EventArgs e)
+        private void frmCTGConsultarExcel_Load(object sender, System.EventArgs e)
         {
             RecuperarParametrosConfiguracion();
             CargaDatos();
@@ -333,15 +333,15 @@ namespace TeldeNex
                     return;
                 }
 
-                TeldeNex.wsCTGv1.authType authType = new TeldeNex.wsCTGv1.authType();
-                authType.cuitRepresentado = CUIT;
-                authType.sign = SIGN;
-                authType.token = TOKEN;
+                TeldeNex.wsCTGv1.authType auth = new TeldeNex.wsCTGv1.authType();
+                auth.cuitRepresentado = CUIT;
+                auth.sign = SIGN;
+                auth.token = TOKEN;
 
-                TeldeNex.wsCTGv1.consultarCTGRequestType consultarCTGRequestType = new TeldeNex.wsCTGv1.consultarCTGRequestType();
-                consultarCTGRequestType.auth = authType;
+                TeldeNex.wsCTGv1.consultarCTGRequestType consultarCTG = new TeldeNex.wsCTGv1.consultarCTGRequestType();
+                consultarCTG.auth = auth;
 
-                TeldeNex.wsCTGv1.consultarCTGDatosType consultarCTGDatosType = new TeldeNex.wsCTGv1.consultarCTGDatosType();
+                TeldeNex.wsCTGv1.consultarCTGDatosType consultarCTGDatos = new TeldeNex.wsCTGv1.consultarCTGDatosType();
 
                 // Each numeric filter is sent only when its box is filled; the Specified flag
                 // tells the SOAP serializer to leave out an empty value rather than send zero.
@@ -349,49 +349,49 @@ namespace TeldeNex
                 {
                     // A value that does not parse as a long throws here, and the outer catch shows
                     // the message.
-                    consultarCTGDatosType.cartaPorte = Convert.ToInt64(txtCartaDePorte.Text);
-                    consultarCTGDatosType.cartaPorteSpecified = true;
+                    consultarCTGDatos.cartaPorte = Convert.ToInt64(txtCartaDePorte.Text);
+                    consultarCTGDatos.cartaPorteSpecified = true;
                 }
-                else consultarCTGDatosType.cartaPorteSpecified = false;
+                else consultarCTGDatos.cartaPorteSpecified = false;
 
                 if (txtCTG.Text.Trim() != string.Empty)
                 {
-                    consultarCTGDatosType.ctg = Convert.ToInt64(txtCTG.Text);
-                    consultarCTGDatosType.ctgSpecified = true;
+                    consultarCTGDatos.ctg = Convert.ToInt64(txtCTG.Text);
+                    consultarCTGDatos.ctgSpecified = true;
                 }
-                else consultarCTGDatosType.ctgSpecified = false;
+                else consultarCTGDatos.ctgSpecified = false;
 
                 if (txtCuitDestino.Text.Trim() != string.Empty)
                 {
-                    consultarCTGDatosType.cuitDestino = Convert.ToInt64(txtCuitDestino.Text);
-                    consultarCTGDatosType.cuitDestinoSpecified = true;
+                    consultarCTGDatos.cuitDestino = Convert.ToInt64(txtCuitDestino.Text);
+                    consultarCTGDatos.cuitDestinoSpecified = true;
                 }
-                else consultarCTGDatosType.cuitDestinoSpecified = false;
+                else consultarCTGDatos.cuitDestinoSpecified = false;
 
                 if (txtSolicitante.Text.Trim() != string.Empty)
                 {
-                    consultarCTGDatosType.cuitSolicitante = Convert.ToInt64(txtSolicitante.Text);
-                    consultarCTGDatosType.cuitSolicitanteSpecified = true;
+                    consultarCTGDatos.cuitSolicitante = Convert.ToInt64(txtSolicitante.Text);
+                    consultarCTGDatos.cuitSolicitanteSpecified = true;
                 }
-                else consultarCTGDatosType.cuitSolicitanteSpecified = false;
+                else consultarCTGDatos.cuitSolicitanteSpecified = false;
 
                 // The service receives dates as dd/MM/yyyy text, for example 05/03/2024, not as
                 // date types.
-                consultarCTGDatosType.fechaEmisionDesde = dtpFechaEmisionDesde.Value.ToString("dd/MM/yyyy");
-                consultarCTGDatosType.fechaEmisionHasta = dtpFechaEmisionHasta.Value.ToString("dd/MM/yyyy");
+                consultarCTGDatos.fechaEmisionDesde = dtpFechaEmisionDesde.Value.ToString("dd/MM/yyyy");
+                consultarCTGDatos.fechaEmisionHasta = dtpFechaEmisionHasta.Value.ToString("dd/MM/yyyy");
 
                 // An empty plate leaves patente unset, so it is not sent.
                 if (txtPatente.Text.Trim() != string.Empty)
                 {
-                    consultarCTGDatosType.patente = txtPatente.Text;
+                    consultarCTGDatos.patente = txtPatente.Text;
                 }
 
-                consultarCTGRequestType.consultarCTGDatos = consultarCTGDatosType;
+                consultarCTG.consultarCTGDatos = consultarCTGDatos;
 
-                TeldeNex.wsCTGv1.CTGService_v11 wsCTGv1 = new TeldeNex.wsCTGv1.CTGService_v11();
-                wsCTGv1.Url = URL_WSCTG;
+                TeldeNex.wsCTGv1.CTGService_v11 wsCTG = new TeldeNex.wsCTGv1.CTGService_v11();
+                wsCTG.Url = URL_WSCTG;
 
-                TeldeNex.wsCTGv1.consultarCTGExcelReturnType result = wsCTGv1.consultarCTGExcel(consultarCTGRequestType);
+                TeldeNex.wsCTGv1.consultarCTGExcelReturnType result = wsCTG.consultarCTGExcel(consultarCTG);
 
                 // A non-empty message from the service is rethrown, so the outer catch shows it
                 // and no file dialog opens.
@@ -414,17 +414,17 @@ namespace TeldeNex
 
                 string strPath = sfdExcel.FileName;
                 // FileMode.Create overwrites an existing file at the chosen path.
-                FileStream fsPDF = new FileStream(strPath, FileMode.Create, FileAccess.Write);
+                FileStream fsExcel = new FileStream(strPath, FileMode.Create, FileAccess.Write);
                 try
                 {
-                    fsPDF.Write(xlsBytes, 0, xlsBytes.Length);
-                    fsPDF.Flush();
-                    fsPDF.Close();
+                    fsExcel.Write(xlsBytes, 0, xlsBytes.Length);
+                    fsExcel.Flush();
+                    fsExcel.Close();
                 }
                 finally
                 {
-                    if (fsPDF != null)
-                        ((IDisposable)fsPDF).Dispose();
+                    if (fsExcel != null)
+                        fsExcel.Dispose();
                 }
 
                 MessageBox.Show("El archivo excel se genero exitosamente.", "Atención!!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
