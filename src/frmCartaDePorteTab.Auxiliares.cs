@@ -30,7 +30,7 @@ namespace TeldeNex
                         // Mode 1 strokes the glyph outlines without filling them, in the stroke
                         // colour.
                         over.SetRgbColorStroke(220, 220, 220);
-                        over.SetTextRenderingMode(1);
+                        over.SetTextRenderingMode(iTextSharp.text.pdf.PdfContentByte.TEXT_RENDER_MODE_STROKE);
                         over.SetFontAndSize(bf, 46);
                         // Diagonal length with margins taken off. For a 595 x 842 page:
                         // sqrt((842-120)^2 + (595-60)^2) = sqrt(722^2 + 535^2) ≈ 898.6 points. The

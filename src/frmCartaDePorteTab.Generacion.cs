@@ -26,9 +26,9 @@ namespace TeldeNex
                 bool carpeta_existe;
                 
 
-                // The duplicate-number check runs only when AccionRegistro is 1 and a number was
+                // The duplicate-number check runs only when AccionRegistro is Nuevo and a number was
                 // entered. Declining stops before anything is written.
-                if (AccionRegistro == 1 && txtNroCartaDePorte.Text != string.Empty)
+                if (AccionRegistro == (int)TeldeNex.Clases.AccionRegistro.Nuevo && txtNroCartaDePorte.Text != string.Empty)
                 {
                     if (ExisteCartaDePorte(txtNroCartaDePorte.Text) == true)
                     {

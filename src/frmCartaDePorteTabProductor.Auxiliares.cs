@@ -138,7 +138,7 @@ namespace TeldeNex
                         this.txtArchivoPDF.Text = PDF;
                     }
                     // Only a note loaded from the database switches the form to update mode.
-                    this.AccionRegistro = 2;      // Se actualiza
+                    this.AccionRegistro = (int)TeldeNex.Clases.AccionRegistro.Modificar;      // Se actualiza
                     this.destinoCargado = true;
                     this.destinatarioCargado = true;
                     this.tslbGenerarNueva.Visible = true;
