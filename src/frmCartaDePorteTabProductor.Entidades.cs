@@ -100,7 +100,7 @@ namespace TeldeNex
                 // A Destino row matches on name plus address, so one destination name can hold
                 // several addresses as separate rows. Every other type matches on name and type
                 // only, so a second save with the same name overwrites the existing row.
-                if (tipo != (int)Tipo.Destino) db.LeerDataSet("SELECT * FROM Entidades WHERE Nombre = '" + EscaparComillas(nombre) + "' AND IDTipoEntidad=" + tipo.ToString(), entidades, entidades.Entidades.TableName);
+                if (tipo != (int)TeldeNex.Clases.TipoEntidad.Destino) db.LeerDataSet("SELECT * FROM Entidades WHERE Nombre = '" + EscaparComillas(nombre) + "' AND IDTipoEntidad=" + tipo.ToString(), entidades, entidades.Entidades.TableName);
                 else db.LeerDataSet("SELECT * FROM Entidades WHERE Nombre = '" + EscaparComillas(nombre) + "' AND DestinoDireccion='" + EscaparComillas(txtDireccionDestino.Text) + "' AND LocalidadDestino='" + EscaparComillas(txtLocalidadDestino.Text) + "' AND ProvinciaDestino='" + EscaparComillas(txtProvinciaDestino.Text) + "' AND IDTipoEntidad=" + tipo.ToString(), entidades, entidades.Entidades.TableName);
 
                 if (entidades.Entidades.Rows.Count > 0)
@@ -109,21 +109,21 @@ namespace TeldeNex
 
                     switch (tipo)
                     {
-                        case (int)Tipo.Destino:
+                        case (int)TeldeNex.Clases.TipoEntidad.Destino:
                             sSQL += " , DestinoDireccion='" + EscaparComillas(txtDireccionDestino.Text) + "', LocalidadDestino='" + EscaparComillas(txtLocalidadDestino.Text) + "', ProvinciaDestino='" + EscaparComillas(txtProvinciaDestino.Text) + "'";
                             break;
-                        case (int)Tipo.Transportista:
+                        case (int)TeldeNex.Clases.TipoEntidad.Transportista:
                             // Transportista and Destinatario store their own address in the
                             // Destino* columns. SeleccionarTransportista and
                             // SeleccionarDestinatario read it back from those same columns.
                             sSQL += " , DestinoDireccion='" + EscaparComillas(txtDomicilioTransporte.Text) + "', LocalidadDestino='" + EscaparComillas(txtLocalidadTransporte.Text) + "', ProvinciaDestino='" + EscaparComillas(txtProvinciaTransporte.Text) + "'";
                             break;
-                        case (int)Tipo.Destinatario:
+                        case (int)TeldeNex.Clases.TipoEntidad.Destinatario:
                             sSQL += " , DestinoDireccion='" + EscaparComillas(txtDomicilioDestinatario.Text) + "', LocalidadDestino='" + EscaparComillas(txtLocalidadDestinatario.Text) + "', ProvinciaDestino='" + EscaparComillas(txtProvinciaDestinatario.Text) + "'";
                             break;
-                        // A Camionero row carries Camion and Acoplado instead of an address. Types
+                        // A Chofer row carries Camion and Acoplado instead of an address. Types
                         // not listed store only Nombre, Cuit and IDTipoEntidad.
-                        case (int)Tipo.Camionero:
+                        case (int)TeldeNex.Clases.TipoEntidad.Chofer:
                             sSQL += " , Camion='" + EscaparComillas(txtCamion.Text) + "', Acoplado='" + EscaparComillas(txtAcoplado.Text) + "'";
                             break;
                     }
@@ -144,16 +144,16 @@ namespace TeldeNex
 
                     switch (tipo)
                     {
-                        case (int)Tipo.Destino:
+                        case (int)TeldeNex.Clases.TipoEntidad.Destino:
                             sinComas += " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
                             break;
-                        case (int)Tipo.Transportista:
+                        case (int)TeldeNex.Clases.TipoEntidad.Transportista:
                             sinComas += " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
                             break;
-                        case (int)Tipo.Destinatario:
+                        case (int)TeldeNex.Clases.TipoEntidad.Destinatario:
                             sinComas += " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
                             break;
-                        case (int)Tipo.Camionero:
+                        case (int)TeldeNex.Clases.TipoEntidad.Chofer:
                             sinComas += " , Camion, Acoplado";
                             break;
                     }
@@ -164,16 +164,16 @@ namespace TeldeNex
 
                     switch (tipo)
                     {
-                        case (int)Tipo.Destino:
+                        case (int)TeldeNex.Clases.TipoEntidad.Destino:
                             sSQL += " ,'" + EscaparComillas(txtDireccionDestino.Text) + "','" + EscaparComillas(txtLocalidadDestino.Text) + "','" + EscaparComillas(txtProvinciaDestino.Text) + "'";
                             break;
-                        case (int)Tipo.Transportista:
+                        case (int)TeldeNex.Clases.TipoEntidad.Transportista:
                             sSQL += " ,'" + EscaparComillas(txtDomicilioTransporte.Text) + "','" + EscaparComillas(txtLocalidadTransporte.Text) + "','" + EscaparComillas(txtProvinciaTransporte.Text) + "'";
                             break;
-                        case (int)Tipo.Destinatario:
+                        case (int)TeldeNex.Clases.TipoEntidad.Destinatario:
                             sSQL += " ,'" + EscaparComillas(txtDomicilioDestinatario.Text) + "','" + EscaparComillas(txtLocalidadDestinatario.Text) + "','" + EscaparComillas(txtProvinciaDestinatario.Text) + "'";
                             break;
-                        case (int)Tipo.Camionero:
+                        case (int)TeldeNex.Clases.TipoEntidad.Chofer:
                             sSQL += " ,'" + EscaparComillas(txtCamion.Text) + "','" + EscaparComillas(txtAcoplado.Text) + "'";
                             break;
                     }
@@ -199,7 +199,7 @@ namespace TeldeNex
             // keeping the previous Cuit.
             textBox.Text = string.Empty;
 
-            DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)IDTipoEntidad).ToString());
+            DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + IDTipoEntidad.ToString());
             if (DataRows.Length > 0)
             {
                 textBox.Text = DataRows[0]["Cuit"].ToString();
@@ -221,7 +221,7 @@ namespace TeldeNex
                     id = 0;
                 }
 
-                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)Tipo.Destino).ToString());
+                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)TeldeNex.Clases.TipoEntidad.Destino).ToString());
                 // Exactly one row fills the boxes directly. More than one row opens the picker. No
                 // row leaves the Cuit and address boxes as they were.
                 if (DataRows.Length == 1)
@@ -239,7 +239,7 @@ namespace TeldeNex
                 else if (DataRows.Length > 1 && destinoCargado)
                 {
 
-                    frmDestinos frmDestinos = new frmDestinos(combo.Text, (int)Tipo.Destino);
+                    frmDestinos frmDestinos = new frmDestinos(combo.Text, (int)TeldeNex.Clases.TipoEntidad.Destino);
                     frmDestinos.Titulo = "Seleccionar Destinos";
                     frmDestinos.ShowDialog();
 
@@ -288,7 +288,7 @@ namespace TeldeNex
                 {
                     // With no matching row, dr[0] throws. The catch turns that into id 0, and the
                     // boxes are filled only if FindByIDEntidad returns a row.
-                    DataRow[] dr = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)Tipo.Camionero).ToString());
+                    DataRow[] dr = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)TeldeNex.Clases.TipoEntidad.Chofer).ToString());
                     id = Convert.ToInt32(dr[0]["IDEntidad"].ToString());
                 }
                 catch
@@ -330,7 +330,7 @@ namespace TeldeNex
                     id = 0;
                 }
 
-                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)Tipo.Transportista).ToString());
+                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)TeldeNex.Clases.TipoEntidad.Transportista).ToString());
                 // There is no picker here. With zero or several matches, the boxes keep their
                 // current values.
                 if (DataRows.Length == 1)
@@ -379,7 +379,7 @@ namespace TeldeNex
                     id = 0;
                 }
 
-                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)Tipo.Destinatario).ToString());
+                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)TeldeNex.Clases.TipoEntidad.Destinatario).ToString());
                 if (DataRows.Length == 1)
                 {
                     textBox.Text = DataRows[0]["Cuit"].ToString();
@@ -392,7 +392,7 @@ namespace TeldeNex
                 else if (DataRows.Length > 1 && destinatarioCargado)
                 {
 
-                    frmDestinos frmDestinos = new frmDestinos(combo.Text, (int)Tipo.Destinatario);
+                    frmDestinos frmDestinos = new frmDestinos(combo.Text, (int)TeldeNex.Clases.TipoEntidad.Destinatario);
                     frmDestinos.Titulo = "Seleccionar Destinatarios";
                     frmDestinos.ShowDialog();
 
