@@ -8,7 +8,6 @@ using iTextSharp.text;
 using iTextSharp.text.pdf;
 using TeldeNex.Configuracion;
 using System.Security.Cryptography.X509Certificates;
-using TeldeNex.BaseDeDatos;
 using TeldeNex.wsCTGv3;
 using TeldeNex.Documentos;
 
@@ -158,8 +157,8 @@ namespace TeldeNex
         {
             over.BeginText();
             over.SetGState(gs);
-            over.SetRGBColorFill(220, 220, 220);
-            over.SetRGBColorStroke(220, 220, 220);
+            over.SetRgbColorFill(220, 220, 220);
+            over.SetRgbColorStroke(220, 220, 220);
             over.SetTextRenderingMode(PdfContentByte.TEXT_RENDER_MODE_STROKE);
             over.SetFontAndSize(bf, 46);
             // The diagonal leaves 60 points top and bottom and 60 across the width. On a 595 x 842
