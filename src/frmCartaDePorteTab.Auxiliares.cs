@@ -35,15 +35,15 @@ namespace TeldeNex
                         // Diagonal length with margins taken off. For a 595 x 842 page:
                         // sqrt((842-120)^2 + (595-60)^2) = sqrt(722^2 + 535^2) ≈ 898.6 points. The
                         // height margin here is 120, while the angle below uses 60.
-                        float iWidth = (float)System.Math.Sqrt(System.Math.Pow(System.Convert.ToDouble((tamPagina.Height - 120)), 2) + System.Math.Pow(System.Convert.ToDouble((tamPagina.Width - 60)), 2));
-                        // fontSize holds a percentage for SetHorizontalScaling, not a size. If
+                        float diagLength = (float)System.Math.Sqrt(System.Math.Pow(System.Convert.ToDouble(tamPagina.Height - 120), 2) + System.Math.Pow(System.Convert.ToDouble(tamPagina.Width - 60), 2));
+                        // factor holds a percentage for SetHorizontalScaling, not a size. If
                         // texto measures 449.3 points at 46, then 100 * 898.6 / 449.3 = 200, so
                         // the glyphs are stretched to twice their width.
-                        float fontSize = 100 * (iWidth / bf.GetWidthPoint(texto, 46));
-                        over.SetHorizontalScaling(fontSize);
+                        float factor = 100 * (diagLength / bf.GetWidthPoint(texto, 46));
+                        over.SetHorizontalScaling(factor);
                         // The negative angle makes the text run downward from its starting point
                         // near the top. For 595 x 842 it is -atan(782 / 535) ≈ -55.6 degrees.
-                        double angle = -1 * System.Math.Atan((float)(tamPagina.Height - 60) / (float)(tamPagina.Width - 60));
+                        double angle = -1 * System.Math.Atan((tamPagina.Height - 60) / (tamPagina.Width - 60));
                         // Rotation matrix (cos, sin, -sin, cos) with the origin 30 points from the
                         // left and 60 below the top edge.
                         over.SetTextMatrix(System.Convert.ToSingle(System.Math.Cos(angle)), System.Convert.ToSingle(System.Math.Sin(angle)), System.Convert.ToSingle(-1 * System.Math.Sin(angle)), System.Convert.ToSingle(System.Math.Cos(angle)), 30, tamPagina.Height - 60);
