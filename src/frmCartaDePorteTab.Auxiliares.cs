@@ -157,8 +157,7 @@ namespace TeldeNex
                                 db.LeerDataSet("SELECT * FROM Historial WHERE Nombre = '" + valorSeguro + "' AND IDTipoCampo=" + IDTipoCampo.ToString(), docHistorial, docHistorial.Historial.TableName);
                                 if (docHistorial.Historial.Rows.Count == 0)
                                 {
-                                        string sQuery = "INSERT INTO Historial (Nombre, IDTipoCampo) VALUES ('" + valorSeguro + "'," + IDTipoCampo.ToString() + ")";
-                                        db.Ejecutar(sQuery);
+                                        db.Ejecutar("INSERT INTO Historial (Nombre, IDTipoCampo) VALUES ('" + valorSeguro + "'," + IDTipoCampo.ToString() + ")");
                                 }
                         }
                         catch (System.Exception ex)

@@ -23,7 +23,6 @@ namespace TeldeNex
             try
             {
                 string strNombreArchivo;
-                bool carpeta_existe;
                 
 
                 // The duplicate-number check runs only when AccionRegistro is Nuevo and a number was
@@ -49,11 +48,9 @@ namespace TeldeNex
 
                 // A GUID file name keeps waybills that share a number from overwriting each
                 // other's PDF.
-                string strArchivo = System.Guid.NewGuid().ToString();
-                strNombreArchivo = string.Format(Constantes.CARTAS_DE_PORTE + "\\{0}.pdf", strArchivo);
+                strNombreArchivo = string.Format(Constantes.CARTAS_DE_PORTE + "\\{0}.pdf", System.Guid.NewGuid().ToString());
 
-                carpeta_existe = Directory.Exists(Constantes.CARTAS_DE_PORTE);
-                if (!carpeta_existe)
+                if (!Directory.Exists(Constantes.CARTAS_DE_PORTE))
                 {
                     Directory.CreateDirectory(Constantes.CARTAS_DE_PORTE);
                 }
@@ -238,7 +235,7 @@ namespace TeldeNex
 
                 try
                 {
-                    hoja = Convert.ToInt32(PaginaInicio);
+                    hoja = PaginaInicio;
                     // The start page must be at least 1 and below the last page of the scanned
                     // file. Anything else falls back to 1, including a value equal to the last
                     // page. With a 5-page file, 4 is kept and 5 becomes 1.

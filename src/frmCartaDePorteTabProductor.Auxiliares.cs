@@ -274,9 +274,7 @@ namespace TeldeNex
                 // type, so each value appears once per type.
                 if (ds.Historial.Rows.Count == 0)
                 {
-                    String consulta;
-                    consulta = "INSERT INTO Historial (Nombre, IDTipoCampo) VALUES ('" + valorSeguro + "'," + IDTipoCampo.ToString() + ")";
-                    bd.Ejecutar(consulta);
+                    bd.Ejecutar("INSERT INTO Historial (Nombre, IDTipoCampo) VALUES ('" + valorSeguro + "'," + IDTipoCampo.ToString() + ")");
                 }
             }
             catch (Exception ex)
@@ -349,8 +347,7 @@ namespace TeldeNex
                         String filePath = ConfigXMLManager.BaseDeDatos;
                         string destino = GetCarpetaOriginales();
                         String fileOut = destino + nombreArchivo;
-                        bool existe = Directory.Exists(destino);
-                        if (!existe)
+                        if (!Directory.Exists(destino))
                         {
                             // The originals folder is created on first use.
                             Directory.CreateDirectory(destino);
@@ -487,9 +484,8 @@ namespace TeldeNex
             //si no tiene certificados no le permite seguir.
             try
             {
-                string certificado = ConfigXMLManager.GetPathCertificado(Cuit);
                 // Without a certificate for the holder's CUIT, no request form is opened.
-                if (certificado == string.Empty)
+                if (ConfigXMLManager.GetPathCertificado(Cuit) == string.Empty)
                 {
                     MessageBox.Show("Debe configurar el certificado para el titular de la carta de porte.\r\nPara obtenerlo ingrese a www.afip.gov.ar.", "Atención!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
