@@ -196,12 +196,12 @@ namespace TeldeNex
                                 TeldeNex.Documentos.DocHistorial docHistorial = new TeldeNex.Documentos.DocHistorial();
                                 db.LeerDataSet("SELECT * FROM Historial WHERE IDTipoCampo=" + IDTipoCampo.ToString(), docHistorial, docHistorial.Historial.TableName);
                                 System.Data.DataTable dt = docHistorial.Historial;
-                                System.Windows.Forms.AutoCompleteStringCollection oasc = new System.Windows.Forms.AutoCompleteStringCollection();
+                                System.Windows.Forms.AutoCompleteStringCollection collection = new System.Windows.Forms.AutoCompleteStringCollection();
                                 foreach (System.Data.DataRow dr in dt.Rows)
                                 {
-                                        oasc.Add(System.Convert.ToString(dr["Nombre"]));
+                                        collection.Add(System.Convert.ToString(dr["Nombre"]));
                                 }
-                                return oasc;
+                                return collection;
                         }
                         catch (System.Exception ex)
                         {

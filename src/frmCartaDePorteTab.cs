@@ -358,7 +358,7 @@ namespace TeldeNex
             {
                 DocEntidades docEntidades = new DocEntidades();
                 DB db = new DB();
-                string txt;
+                string sSQL;
                 // Only Destino is matched on name plus address. The same name at another address
                 // becomes a new row. Every other type is matched on name and type alone, so saving
                 // overwrites that row's address or vehicle data.
@@ -376,33 +376,33 @@ namespace TeldeNex
                 // written upper-cased, while the lookup above uses it as passed.
                 if (docEntidades.Entidades.Rows.Count > 0)
                 {
-                    txt = "UPDATE Entidades " +
+                    sSQL = "UPDATE Entidades " +
                           "SET Nombre='" + EscaparComillas(nombre.ToUpper()) + "', Cuit='" + EscaparComillas(cuit) + "', IDTipoEntidad=" + tipo;
                     switch (tipo)
                     {
                         case (int)TeldeNex.Clases.TipoEntidad.Destino:
-                            txt = txt + " , DestinoDireccion='" + EscaparComillas(txtDireccionDestino.Text) + "', LocalidadDestino='" + EscaparComillas(txtLocalidadDestino.Text) + "', ProvinciaDestino='" + EscaparComillas(txtProvinciaDestino.Text) + "'";
+                            sSQL = sSQL + " , DestinoDireccion='" + EscaparComillas(txtDireccionDestino.Text) + "', LocalidadDestino='" + EscaparComillas(txtLocalidadDestino.Text) + "', ProvinciaDestino='" + EscaparComillas(txtProvinciaDestino.Text) + "'";
                             break;
                         case (int)TeldeNex.Clases.TipoEntidad.Transportista:
                             // Transportista and Destinatario have no address columns of their own.
                             // They reuse DestinoDireccion, LocalidadDestino and ProvinciaDestino.
                             // The Seleccionar methods read them back from those same columns.
-                            txt = txt + " , DestinoDireccion='" + EscaparComillas(txtDomicilioTransporte.Text) + "', LocalidadDestino='" + EscaparComillas(txtLocalidadTransporte.Text) + "', ProvinciaDestino='" + EscaparComillas(txtProvinciaTransporte.Text) + "'";
+                            sSQL = sSQL + " , DestinoDireccion='" + EscaparComillas(txtDomicilioTransporte.Text) + "', LocalidadDestino='" + EscaparComillas(txtLocalidadTransporte.Text) + "', ProvinciaDestino='" + EscaparComillas(txtProvinciaTransporte.Text) + "'";
                             break;
                         case (int)TeldeNex.Clases.TipoEntidad.Destinatario:
-                            txt = txt + " , DestinoDireccion='" + EscaparComillas(txtDomicilioDestinatario.Text) + "', LocalidadDestino='" + EscaparComillas(txtLocalidadDestinatario.Text) + "', ProvinciaDestino='" + EscaparComillas(txtProvinciaDestinatario.Text) + "'";
+                            sSQL = sSQL + " , DestinoDireccion='" + EscaparComillas(txtDomicilioDestinatario.Text) + "', LocalidadDestino='" + EscaparComillas(txtLocalidadDestinatario.Text) + "', ProvinciaDestino='" + EscaparComillas(txtProvinciaDestinatario.Text) + "'";
                             break;
                         case (int)TeldeNex.Clases.TipoEntidad.Chofer:
-                            txt = txt + " , Camion='" + EscaparComillas(txtCamion.Text) + "', Acoplado='" + EscaparComillas(txtAcoplado.Text) + "'";
+                            sSQL = sSQL + " , Camion='" + EscaparComillas(txtCamion.Text) + "', Acoplado='" + EscaparComillas(txtAcoplado.Text) + "'";
                             break;
                     }
-                    txt = txt + " WHERE IDEntidad=" + docEntidades.Entidades[0].IDEntidad;
-                    db.Ejecutar(txt);
+                    sSQL = sSQL + " WHERE IDEntidad=" + docEntidades.Entidades[0].IDEntidad;
+                    db.Ejecutar(sSQL);
                 }
                 else
                 {
-                    string txt2 = string.Empty;
-                    txt2 = "INSERT INTO Entidades " +
+                    string insertColumnas = string.Empty;
+                    insertColumnas = "INSERT INTO Entidades " +
                             "(Nombre, Cuit, IDTipoEntidad";
                     // Each case here must list columns in the same order as the matching case in
                     // the VALUES switch below, or values land in the wrong columns. Types with no
@@ -410,38 +410,38 @@ namespace TeldeNex
                     switch (tipo)
                     {
                         case (int)TeldeNex.Clases.TipoEntidad.Destino:
-                            txt2 = txt2 + " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
+                            insertColumnas = insertColumnas + " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
                             break;
 
                         case (int)TeldeNex.Clases.TipoEntidad.Transportista:
-                            txt2 = txt2 + " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
+                            insertColumnas = insertColumnas + " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
                             break;
                         case (int)TeldeNex.Clases.TipoEntidad.Destinatario:
-                            txt2 = txt2 + " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
+                            insertColumnas = insertColumnas + " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
                             break;
                         case (int)TeldeNex.Clases.TipoEntidad.Chofer:
-                            txt2 = txt2 + " , Camion, Acoplado";
+                            insertColumnas = insertColumnas + " , Camion, Acoplado";
                             break;
                     }
-                    txt = txt2 + ") " +
+                    sSQL = insertColumnas + ") " +
                            "VALUES ('" + EscaparComillas(nombre.ToUpper()) + "','" + EscaparComillas(cuit) + "'," + tipo;
                     switch (tipo)
                     {
                         case (int)TeldeNex.Clases.TipoEntidad.Destino:
-                            txt = txt + " ,'" + EscaparComillas(txtDireccionDestino.Text) + "','" + EscaparComillas(txtLocalidadDestino.Text) + "','" + EscaparComillas(txtProvinciaDestino.Text) + "'";
+                            sSQL = sSQL + " ,'" + EscaparComillas(txtDireccionDestino.Text) + "','" + EscaparComillas(txtLocalidadDestino.Text) + "','" + EscaparComillas(txtProvinciaDestino.Text) + "'";
                             break;
                         case (int)TeldeNex.Clases.TipoEntidad.Transportista:
-                            txt = txt + " ,'" + EscaparComillas(txtDomicilioTransporte.Text) + "','" + EscaparComillas(txtLocalidadTransporte.Text) + "','" + EscaparComillas(txtProvinciaTransporte.Text) + "'";
+                            sSQL = sSQL + " ,'" + EscaparComillas(txtDomicilioTransporte.Text) + "','" + EscaparComillas(txtLocalidadTransporte.Text) + "','" + EscaparComillas(txtProvinciaTransporte.Text) + "'";
                             break;
                         case (int)TeldeNex.Clases.TipoEntidad.Destinatario:
-                            txt = txt + " ,'" + EscaparComillas(txtDomicilioDestinatario.Text) + "','" + EscaparComillas(txtLocalidadDestinatario.Text) + "','" + EscaparComillas(txtProvinciaDestinatario.Text) + "'";
+                            sSQL = sSQL + " ,'" + EscaparComillas(txtDomicilioDestinatario.Text) + "','" + EscaparComillas(txtLocalidadDestinatario.Text) + "','" + EscaparComillas(txtProvinciaDestinatario.Text) + "'";
                             break;
                         case (int)TeldeNex.Clases.TipoEntidad.Chofer:
-                            txt = txt + " ,'" + EscaparComillas(txtCamion.Text) + "','" + EscaparComillas(txtAcoplado.Text) + "'";
+                            sSQL = sSQL + " ,'" + EscaparComillas(txtCamion.Text) + "','" + EscaparComillas(txtAcoplado.Text) + "'";
                             break;
                     }
-                    txt = txt + ")";
-                    db.Ejecutar(txt);
+                    sSQL = sSQL + ")";
+                    db.Ejecutar(sSQL);
                 }
 
             }
@@ -597,16 +597,16 @@ namespace TeldeNex
         {
             if (combo.SelectedIndex != -1)
             {
-                int IDDestino;
-                IDDestino = 0;
+                int IDTransportista;
+                IDTransportista = 0;
                 try
                 {
-                    IDDestino = Convert.ToInt32(combo.SelectedValue);
+                    IDTransportista = Convert.ToInt32(combo.SelectedValue);
 
                 }
                 catch
                 {
-                    IDDestino = 0;
+                    IDTransportista = 0;
                 }
                 DataRow[] rows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + (int)TeldeNex.Clases.TipoEntidad.Transportista);
 
@@ -908,7 +908,7 @@ namespace TeldeNex
                 // Fecha is kept as text in yyyyMMdd order. Left 4 is the year, Mid(5,2) the month
                 // and Right 2 the day. They are reassembled as dd/mm/yyyy and passed to CDate so
                 // the typed row receives a real date.
-                string txt = "SELECT " +
+                string consulta = "SELECT " +
                 "CartasDePorte.IDCartaDePorte, " +
                 "CartasDePorte.NroCartaDePorte, " +
                 "CDate(Right([Fecha],2) & '/' & Mid([Fecha],5,2) & '/' & Left([Fecha],4)) as Fecha," +
@@ -969,7 +969,7 @@ namespace TeldeNex
                 "WHERE IDCartaDePorte=" + IDCartaDePorte.ToString() + " " +
                 "ORDER BY Fecha DESC";
 
-                db.LeerDataSet(txt, docCdp, docCdp.CartasDePorte.TableName);
+                db.LeerDataSet(consulta, docCdp, docCdp.CartasDePorte.TableName);
 
                 if (docCdp.CartasDePorte.Rows.Count > 0)
                 {

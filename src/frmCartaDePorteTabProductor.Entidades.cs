@@ -95,7 +95,7 @@ namespace TeldeNex
                 DocEntidades entidades = new DocEntidades();
                 DB db = new DB();
                 string sSQL = string.Empty;
-                string sinComas = string.Empty;
+                string insertColumnas = string.Empty;
 
                 // A Destino row matches on name plus address, so one destination name can hold
                 // several addresses as separate rows. Every other type matches on name and type
@@ -135,32 +135,32 @@ namespace TeldeNex
                 }
                 else
                 {
-                    sinComas = string.Empty;
+                    insertColumnas = string.Empty;
 
                     // The column list built here and the value list built below must name the same
                     // columns in the same order for every type. Add or change a type in both
                     // switches together, or the INSERT gets a count mismatch.
-                    sinComas = "INSERT INTO Entidades (Nombre, Cuit, IDTipoEntidad";
+                    insertColumnas = "INSERT INTO Entidades (Nombre, Cuit, IDTipoEntidad";
 
                     switch (tipo)
                     {
                         case (int)TeldeNex.Clases.TipoEntidad.Destino:
-                            sinComas += " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
+                            insertColumnas += " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
                             break;
                         case (int)TeldeNex.Clases.TipoEntidad.Transportista:
-                            sinComas += " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
+                            insertColumnas += " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
                             break;
                         case (int)TeldeNex.Clases.TipoEntidad.Destinatario:
-                            sinComas += " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
+                            insertColumnas += " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
                             break;
                         case (int)TeldeNex.Clases.TipoEntidad.Chofer:
-                            sinComas += " , Camion, Acoplado";
+                            insertColumnas += " , Camion, Acoplado";
                             break;
                     }
 
                     // The type goes in as an unquoted number, matching the numeric comparison used
                     // in the lookup.
-                    sSQL = sinComas + ") VALUES ('" + EscaparComillas(nombre.ToUpper()) + "','" + EscaparComillas(cuit) + "'," + tipo;
+                    sSQL = insertColumnas + ") VALUES ('" + EscaparComillas(nombre.ToUpper()) + "','" + EscaparComillas(cuit) + "'," + tipo;
 
                     switch (tipo)
                     {
