@@ -725,22 +725,22 @@ namespace TeldeNex
         /// </summary>
         private void AdjuntarResolucionSantaFe(ref iTextSharp.text.pdf.PdfContentByte over, iTextSharp.text.pdf.PdfWriter writer, iTextSharp.text.pdf.BaseFont bf)
         {
-            iTextSharp.text.pdf.PdfReader reader1 = null;
+            iTextSharp.text.pdf.PdfReader reader = null;
 
             try
             {
-                reader1 = new iTextSharp.text.pdf.PdfReader(Application.StartupPath + "\\DDJJSantaFe.pdf");
-                iTextSharp.text.pdf.PdfImportedPage page1 = writer.GetImportedPage(reader1, 1);
+                reader = new iTextSharp.text.pdf.PdfReader(Application.StartupPath + "\\DDJJSantaFe.pdf");
+                iTextSharp.text.pdf.PdfImportedPage page = writer.GetImportedPage(reader, 1);
 
-                over.AddTemplate(page1, 1, 0, 0, 1, 0, 0);
+                over.AddTemplate(page, 1, 0, 0, 1, 0, 0);
 
                 #region "Completando la declaración de Santa Fé"
                 over.BeginText();
 
                 // Only the base font is taken from this, at 7 points; the size 12 given here is
                 // not used.
-                iTextSharp.text.Font normal1 = iTextSharp.text.FontFactory.GetFont(iTextSharp.text.pdf.BaseFont.HELVETICA, 12, iTextSharp.text.Font.BOLD);
-                over.SetFontAndSize(normal1.BaseFont, 7);
+                iTextSharp.text.Font font = iTextSharp.text.FontFactory.GetFont(iTextSharp.text.pdf.BaseFont.HELVETICA, 12, iTextSharp.text.Font.BOLD);
+                over.SetFontAndSize(font.BaseFont, 7);
 
                 over.SetTextMatrix(160, 733);
                 // Every value below is written even when empty; unlike the copies, there are no
@@ -874,8 +874,8 @@ namespace TeldeNex
             }
             finally
             {
-                if (reader1 != null)
-                    reader1.Close();
+                if (reader != null)
+                    reader.Close();
             }
         }
 
@@ -897,18 +897,18 @@ namespace TeldeNex
             {
                 reader = new PdfReader(Application.StartupPath + "\\DDJJCordoba.pdf");
 
-                PdfImportedPage page1 = writer.GetImportedPage(reader, 1);
+                PdfImportedPage page = writer.GetImportedPage(reader, 1);
                 // The matrix (1,0,0,1,0,0) is the identity, so the form is placed at full size
                 // with its corner at the page origin. The text coordinates below depend on this
                 // placement.
-                over.AddTemplate(page1, 1.0f, 0, 0, 1.0f, 0, 0);                
+                over.AddTemplate(page, 1.0f, 0, 0, 1.0f, 0, 0);                
 
                 over.BeginText();
 
                 // Only the BaseFont of this Helvetica Bold font is used. The printed size is the 7
                 // set on the next line, not 12.
-                iTextSharp.text.Font FUENTE = FontFactory.GetFont("Helvetica", 12, iTextSharp.text.Font.BOLD);
-                over.SetFontAndSize(FUENTE.BaseFont, 7);
+                iTextSharp.text.Font font = FontFactory.GetFont("Helvetica", 12, iTextSharp.text.Font.BOLD);
+                over.SetFontAndSize(font.BaseFont, 7);
 
                 // Positions are absolute, in points from the bottom-left of the page, so a smaller
                 // y is lower on the form. Fields sharing a y print on one row, e.g. 583 holds

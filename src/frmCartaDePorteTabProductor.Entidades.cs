@@ -24,13 +24,13 @@ namespace TeldeNex
             {
                 reader = new PdfReader(Application.StartupPath + "\\Anexo_III_Res_25.pdf");
 
-                PdfImportedPage page1 = writer.GetImportedPage(reader, 1);
-                over.AddTemplate(page1, 1.0f, 0, 0, 1.0f, 0, 0);
+                PdfImportedPage page = writer.GetImportedPage(reader, 1);
+                over.AddTemplate(page, 1.0f, 0, 0, 1.0f, 0, 0);
 
                 over.BeginText();
 
-                iTextSharp.text.Font FUENTE = FontFactory.GetFont("Helvetica", 12, iTextSharp.text.Font.BOLD);
-                over.SetFontAndSize(FUENTE.BaseFont, 7);
+                iTextSharp.text.Font font = FontFactory.GetFont("Helvetica", 12, iTextSharp.text.Font.BOLD);
+                over.SetFontAndSize(font.BaseFont, 7);
 
                 over.SetTextMatrix(225, 618);
                 over.ShowText(txtCupoEmpresaEmisora.Text);
