@@ -164,14 +164,14 @@ namespace TeldeNex
         {
             try
             {
-                DocEntidades pe = new DocEntidades();
-                DB Stored = new DB();
+                DocEntidades docEntidades = new DocEntidades();
+                DB db = new DB();
                 // Doubling single quotes keeps a name such as O'Brien inside the SQL literal; a
                 // null destino becomes an empty pattern, which matches only empty names.
                 string destinoSeguro = (destino ?? string.Empty).Replace("'", "''");
-                Stored.LeerDataSet("SELECT * FROM Entidades WHERE Nombre LIKE '" + destinoSeguro + "' AND IDTipoEntidad = " + tipoEntidad + " ORDER BY Nombre", pe, pe.Entidades.TableName);
+                db.LeerDataSet("SELECT * FROM Entidades WHERE Nombre LIKE '" + destinoSeguro + "' AND IDTipoEntidad = " + tipoEntidad + " ORDER BY Nombre", docEntidades, docEntidades.Entidades.TableName);
 
-                dgvListado.DataSource = pe.Entidades.DefaultView;
+                dgvListado.DataSource = docEntidades.Entidades.DefaultView;
 
                 // Every bound column is hidden first, so only the five configured below are shown,
                 // whatever the Entidades table holds.
