@@ -196,9 +196,9 @@ namespace TeldeNex
         {
             // An entry that is not a whole number, including an empty box or one beyond the Int32
             // range, is cleared and counted as 0.
-            int aux = 0;
+            int bruto = 0;
             int tara = 0;
-            int nuevoAux;
+            int neto;
             try
             {
                 tara = Convert.ToInt32(this.txtPesoTara.Text);
@@ -209,7 +209,7 @@ namespace TeldeNex
             }
             try
             {
-                aux = Convert.ToInt32(this.txtPesoBruto.Text);
+                bruto = Convert.ToInt32(this.txtPesoBruto.Text);
             }
             catch
             {
@@ -217,10 +217,10 @@ namespace TeldeNex
             }
             // For example, bruto 30000 and tara 12000 give 18000. A negative result leaves neto
             // empty, so a cleared bruto with a nonzero tara shows no net weight.
-            nuevoAux = aux - tara;
-            if (nuevoAux >= 0)
+            neto = bruto - tara;
+            if (neto >= 0)
             {
-                this.txtPesoNeto.Text = nuevoAux.ToString();
+                this.txtPesoNeto.Text = neto.ToString();
             }
             else
             {
@@ -233,9 +233,9 @@ namespace TeldeNex
         private void CalcularPesoBruto()
         {
             // A tara that cannot be parsed is cleared and counted as 0, so bruto then equals neto.
-            int aux = 0;
+            int bruto = 0;
             int tara = 0;
-            int nuevoAux = 0;
+            int neto = 0;
             try
             {
                 tara = Convert.ToInt32(this.txtPesoTara.Text);
@@ -248,9 +248,9 @@ namespace TeldeNex
             {
                 // For example, tara 12000 and neto 18000 give bruto 30000. If neto cannot be
                 // parsed, neto is cleared and bruto keeps its previous text.
-                nuevoAux = Convert.ToInt32(this.txtPesoNeto.Text);
-                aux = tara + nuevoAux;
-                this.txtPesoBruto.Text = aux.ToString();
+                neto = Convert.ToInt32(this.txtPesoNeto.Text);
+                bruto = tara + neto;
+                this.txtPesoBruto.Text = bruto.ToString();
             }
             catch
             {
@@ -384,15 +384,15 @@ namespace TeldeNex
         /// </summary>
         private string GetCarpetaOriginales()
         {
-            string nombreCarpeta = ConfigXMLManager.BaseDeDatos;
-            string fileOut = Constantes.CARTAS_DE_PORTE + @"\Originales\";
-            if (nombreCarpeta != string.Empty)
+            string sPathDB = ConfigXMLManager.BaseDeDatos;
+            string carpetaOrig = Constantes.CARTAS_DE_PORTE + @"\Originales\";
+            if (sPathDB != string.Empty)
             {
                 // When a database path is configured, the archive sits beside the .mdb file, under
                 // CartasDePorte\Originales.
-                fileOut = ConfigXMLManager.BaseDeDatos.Replace(@"\CartaDePorte.mdb", @"\CartasDePorte\Originales\");
+                carpetaOrig = ConfigXMLManager.BaseDeDatos.Replace(@"\CartaDePorte.mdb", @"\CartasDePorte\Originales\");
             }
-            return fileOut;
+            return carpetaOrig;
         }
 
         private void CargaDatosWS() 
