@@ -30,20 +30,20 @@ namespace TeldeNex
                         // Mode 1 strokes the glyph outlines without filling them, in the stroke
                         // colour.
                         over.SetRgbColorStroke(220, 220, 220);
-                        over.SetTextRenderingMode(1);
+                        over.SetTextRenderingMode(iTextSharp.text.pdf.PdfContentByte.TEXT_RENDER_MODE_STROKE);
                         over.SetFontAndSize(bf, 46);
                         // Diagonal length with margins taken off. For a 595 x 842 page:
                         // sqrt((842-120)^2 + (595-60)^2) = sqrt(722^2 + 535^2) ≈ 898.6 points. The
                         // height margin here is 120, while the angle below uses 60.
-                        float iWidth = (float)System.Math.Sqrt(System.Math.Pow(System.Convert.ToDouble((tamPagina.Height - 120)), 2) + System.Math.Pow(System.Convert.ToDouble((tamPagina.Width - 60)), 2));
-                        // fontSize holds a percentage for SetHorizontalScaling, not a size. If
+                        float diagLength = (float)System.Math.Sqrt(System.Math.Pow(System.Convert.ToDouble(tamPagina.Height - 120), 2) + System.Math.Pow(System.Convert.ToDouble(tamPagina.Width - 60), 2));
+                        // factor holds a percentage for SetHorizontalScaling, not a size. If
                         // texto measures 449.3 points at 46, then 100 * 898.6 / 449.3 = 200, so
                         // the glyphs are stretched to twice their width.
-                        float fontSize = 100 * (iWidth / bf.GetWidthPoint(texto, 46));
-                        over.SetHorizontalScaling(fontSize);
+                        float factor = 100 * (diagLength / bf.GetWidthPoint(texto, 46));
+                        over.SetHorizontalScaling(factor);
                         // The negative angle makes the text run downward from its starting point
                         // near the top. For 595 x 842 it is -atan(782 / 535) ≈ -55.6 degrees.
-                        double angle = -1 * System.Math.Atan((float)(tamPagina.Height - 60) / (float)(tamPagina.Width - 60));
+                        double angle = -1 * System.Math.Atan((tamPagina.Height - 60) / (tamPagina.Width - 60));
                         // Rotation matrix (cos, sin, -sin, cos) with the origin 30 points from the
                         // left and 60 below the top edge.
                         over.SetTextMatrix(System.Convert.ToSingle(System.Math.Cos(angle)), System.Convert.ToSingle(System.Math.Sin(angle)), System.Convert.ToSingle(-1 * System.Math.Sin(angle)), System.Convert.ToSingle(System.Math.Cos(angle)), 30, tamPagina.Height - 60);
@@ -157,8 +157,7 @@ namespace TeldeNex
                                 db.LeerDataSet("SELECT * FROM Historial WHERE Nombre = '" + valorSeguro + "' AND IDTipoCampo=" + IDTipoCampo.ToString(), docHistorial, docHistorial.Historial.TableName);
                                 if (docHistorial.Historial.Rows.Count == 0)
                                 {
-                                        string sQuery = "INSERT INTO Historial (Nombre, IDTipoCampo) VALUES ('" + valorSeguro + "'," + IDTipoCampo.ToString() + ")";
-                                        db.Ejecutar(sQuery);
+                                        db.Ejecutar("INSERT INTO Historial (Nombre, IDTipoCampo) VALUES ('" + valorSeguro + "'," + IDTipoCampo.ToString() + ")");
                                 }
                         }
                         catch (System.Exception ex)
@@ -197,12 +196,12 @@ namespace TeldeNex
                                 TeldeNex.Documentos.DocHistorial docHistorial = new TeldeNex.Documentos.DocHistorial();
                                 db.LeerDataSet("SELECT * FROM Historial WHERE IDTipoCampo=" + IDTipoCampo.ToString(), docHistorial, docHistorial.Historial.TableName);
                                 System.Data.DataTable dt = docHistorial.Historial;
-                                System.Windows.Forms.AutoCompleteStringCollection oasc = new System.Windows.Forms.AutoCompleteStringCollection();
+                                System.Windows.Forms.AutoCompleteStringCollection collection = new System.Windows.Forms.AutoCompleteStringCollection();
                                 foreach (System.Data.DataRow dr in dt.Rows)
                                 {
-                                        oasc.Add(System.Convert.ToString(dr["Nombre"]));
+                                        collection.Add(System.Convert.ToString(dr["Nombre"]));
                                 }
-                                return oasc;
+                                return collection;
                         }
                         catch (System.Exception ex)
                         {

@@ -8,7 +8,6 @@ using iTextSharp.text;
 using iTextSharp.text.pdf;
 using TeldeNex.Configuracion;
 using System.Security.Cryptography.X509Certificates;
-using TeldeNex.BaseDeDatos;
 using TeldeNex.wsCTGv3;
 using TeldeNex.Documentos;
 
@@ -138,7 +137,7 @@ namespace TeldeNex
                         this.txtArchivoPDF.Text = PDF;
                     }
                     // Only a note loaded from the database switches the form to update mode.
-                    this.AccionRegistro = 2;      // Se actualiza
+                    this.AccionRegistro = (int)TeldeNex.Clases.AccionRegistro.Modificar;      // Se actualiza
                     this.destinoCargado = true;
                     this.destinatarioCargado = true;
                     this.tslbGenerarNueva.Visible = true;
@@ -158,8 +157,8 @@ namespace TeldeNex
         {
             over.BeginText();
             over.SetGState(gs);
-            over.SetRGBColorFill(220, 220, 220);
-            over.SetRGBColorStroke(220, 220, 220);
+            over.SetRgbColorFill(220, 220, 220);
+            over.SetRgbColorStroke(220, 220, 220);
             over.SetTextRenderingMode(PdfContentByte.TEXT_RENDER_MODE_STROKE);
             over.SetFontAndSize(bf, 46);
             // The diagonal leaves 60 points top and bottom and 60 across the width. On a 595 x 842
@@ -197,9 +196,9 @@ namespace TeldeNex
         {
             // An entry that is not a whole number, including an empty box or one beyond the Int32
             // range, is cleared and counted as 0.
-            int aux = 0;
+            int bruto = 0;
             int tara = 0;
-            int nuevoAux;
+            int neto;
             try
             {
                 tara = Convert.ToInt32(this.txtPesoTara.Text);
@@ -210,7 +209,7 @@ namespace TeldeNex
             }
             try
             {
-                aux = Convert.ToInt32(this.txtPesoBruto.Text);
+                bruto = Convert.ToInt32(this.txtPesoBruto.Text);
             }
             catch
             {
@@ -218,10 +217,10 @@ namespace TeldeNex
             }
             // For example, bruto 30000 and tara 12000 give 18000. A negative result leaves neto
             // empty, so a cleared bruto with a nonzero tara shows no net weight.
-            nuevoAux = aux - tara;
-            if (nuevoAux >= 0)
+            neto = bruto - tara;
+            if (neto >= 0)
             {
-                this.txtPesoNeto.Text = nuevoAux.ToString();
+                this.txtPesoNeto.Text = neto.ToString();
             }
             else
             {
@@ -234,9 +233,9 @@ namespace TeldeNex
         private void CalcularPesoBruto()
         {
             // A tara that cannot be parsed is cleared and counted as 0, so bruto then equals neto.
-            int aux = 0;
+            int bruto = 0;
             int tara = 0;
-            int nuevoAux = 0;
+            int neto = 0;
             try
             {
                 tara = Convert.ToInt32(this.txtPesoTara.Text);
@@ -249,9 +248,9 @@ namespace TeldeNex
             {
                 // For example, tara 12000 and neto 18000 give bruto 30000. If neto cannot be
                 // parsed, neto is cleared and bruto keeps its previous text.
-                nuevoAux = Convert.ToInt32(this.txtPesoNeto.Text);
-                aux = tara + nuevoAux;
-                this.txtPesoBruto.Text = aux.ToString();
+                neto = Convert.ToInt32(this.txtPesoNeto.Text);
+                bruto = tara + neto;
+                this.txtPesoBruto.Text = bruto.ToString();
             }
             catch
             {
@@ -275,9 +274,7 @@ namespace TeldeNex
                 // type, so each value appears once per type.
                 if (ds.Historial.Rows.Count == 0)
                 {
-                    String consulta;
-                    consulta = "INSERT INTO Historial (Nombre, IDTipoCampo) VALUES ('" + valorSeguro + "'," + IDTipoCampo.ToString() + ")";
-                    bd.Ejecutar(consulta);
+                    bd.Ejecutar("INSERT INTO Historial (Nombre, IDTipoCampo) VALUES ('" + valorSeguro + "'," + IDTipoCampo.ToString() + ")");
                 }
             }
             catch (Exception ex)
@@ -350,8 +347,7 @@ namespace TeldeNex
                         String filePath = ConfigXMLManager.BaseDeDatos;
                         string destino = GetCarpetaOriginales();
                         String fileOut = destino + nombreArchivo;
-                        bool existe = Directory.Exists(destino);
-                        if (!existe)
+                        if (!Directory.Exists(destino))
                         {
                             // The originals folder is created on first use.
                             Directory.CreateDirectory(destino);
@@ -388,15 +384,15 @@ namespace TeldeNex
         /// </summary>
         private string GetCarpetaOriginales()
         {
-            string nombreCarpeta = ConfigXMLManager.BaseDeDatos;
-            string fileOut = Constantes.CARTAS_DE_PORTE + @"\Originales\";
-            if (nombreCarpeta != string.Empty)
+            string sPathDB = ConfigXMLManager.BaseDeDatos;
+            string carpetaOrig = Constantes.CARTAS_DE_PORTE + @"\Originales\";
+            if (sPathDB != string.Empty)
             {
                 // When a database path is configured, the archive sits beside the .mdb file, under
                 // CartasDePorte\Originales.
-                fileOut = ConfigXMLManager.BaseDeDatos.Replace(@"\CartaDePorte.mdb", @"\CartasDePorte\Originales\");
+                carpetaOrig = ConfigXMLManager.BaseDeDatos.Replace(@"\CartaDePorte.mdb", @"\CartasDePorte\Originales\");
             }
-            return fileOut;
+            return carpetaOrig;
         }
 
         private void CargaDatosWS() 
@@ -488,9 +484,8 @@ namespace TeldeNex
             //si no tiene certificados no le permite seguir.
             try
             {
-                string certificado = ConfigXMLManager.GetPathCertificado(Cuit);
                 // Without a certificate for the holder's CUIT, no request form is opened.
-                if (certificado == string.Empty)
+                if (ConfigXMLManager.GetPathCertificado(Cuit) == string.Empty)
                 {
                     MessageBox.Show("Debe configurar el certificado para el titular de la carta de porte.\r\nPara obtenerlo ingrese a www.afip.gov.ar.", "Atención!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;

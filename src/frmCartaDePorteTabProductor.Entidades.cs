@@ -24,13 +24,13 @@ namespace TeldeNex
             {
                 reader = new PdfReader(Application.StartupPath + "\\Anexo_III_Res_25.pdf");
 
-                PdfImportedPage page1 = writer.GetImportedPage(reader, 1);
-                over.AddTemplate(page1, 1.0f, 0, 0, 1.0f, 0, 0);
+                PdfImportedPage page = writer.GetImportedPage(reader, 1);
+                over.AddTemplate(page, 1.0f, 0, 0, 1.0f, 0, 0);
 
                 over.BeginText();
 
-                iTextSharp.text.Font FUENTE = FontFactory.GetFont("Helvetica", 12, iTextSharp.text.Font.BOLD);
-                over.SetFontAndSize(FUENTE.BaseFont, 7);
+                iTextSharp.text.Font font = FontFactory.GetFont("Helvetica", 12, iTextSharp.text.Font.BOLD);
+                over.SetFontAndSize(font.BaseFont, 7);
 
                 over.SetTextMatrix(225, 618);
                 over.ShowText(txtCupoEmpresaEmisora.Text);
@@ -95,12 +95,12 @@ namespace TeldeNex
                 DocEntidades entidades = new DocEntidades();
                 DB db = new DB();
                 string sSQL = string.Empty;
-                string sinComas = string.Empty;
+                string insertColumnas = string.Empty;
 
                 // A Destino row matches on name plus address, so one destination name can hold
                 // several addresses as separate rows. Every other type matches on name and type
                 // only, so a second save with the same name overwrites the existing row.
-                if (tipo != (int)Tipo.Destino) db.LeerDataSet("SELECT * FROM Entidades WHERE Nombre = '" + EscaparComillas(nombre) + "' AND IDTipoEntidad=" + tipo.ToString(), entidades, entidades.Entidades.TableName);
+                if (tipo != (int)TeldeNex.Clases.TipoEntidad.Destino) db.LeerDataSet("SELECT * FROM Entidades WHERE Nombre = '" + EscaparComillas(nombre) + "' AND IDTipoEntidad=" + tipo.ToString(), entidades, entidades.Entidades.TableName);
                 else db.LeerDataSet("SELECT * FROM Entidades WHERE Nombre = '" + EscaparComillas(nombre) + "' AND DestinoDireccion='" + EscaparComillas(txtDireccionDestino.Text) + "' AND LocalidadDestino='" + EscaparComillas(txtLocalidadDestino.Text) + "' AND ProvinciaDestino='" + EscaparComillas(txtProvinciaDestino.Text) + "' AND IDTipoEntidad=" + tipo.ToString(), entidades, entidades.Entidades.TableName);
 
                 if (entidades.Entidades.Rows.Count > 0)
@@ -109,21 +109,21 @@ namespace TeldeNex
 
                     switch (tipo)
                     {
-                        case (int)Tipo.Destino:
+                        case (int)TeldeNex.Clases.TipoEntidad.Destino:
                             sSQL += " , DestinoDireccion='" + EscaparComillas(txtDireccionDestino.Text) + "', LocalidadDestino='" + EscaparComillas(txtLocalidadDestino.Text) + "', ProvinciaDestino='" + EscaparComillas(txtProvinciaDestino.Text) + "'";
                             break;
-                        case (int)Tipo.Transportista:
+                        case (int)TeldeNex.Clases.TipoEntidad.Transportista:
                             // Transportista and Destinatario store their own address in the
                             // Destino* columns. SeleccionarTransportista and
                             // SeleccionarDestinatario read it back from those same columns.
                             sSQL += " , DestinoDireccion='" + EscaparComillas(txtDomicilioTransporte.Text) + "', LocalidadDestino='" + EscaparComillas(txtLocalidadTransporte.Text) + "', ProvinciaDestino='" + EscaparComillas(txtProvinciaTransporte.Text) + "'";
                             break;
-                        case (int)Tipo.Destinatario:
+                        case (int)TeldeNex.Clases.TipoEntidad.Destinatario:
                             sSQL += " , DestinoDireccion='" + EscaparComillas(txtDomicilioDestinatario.Text) + "', LocalidadDestino='" + EscaparComillas(txtLocalidadDestinatario.Text) + "', ProvinciaDestino='" + EscaparComillas(txtProvinciaDestinatario.Text) + "'";
                             break;
-                        // A Camionero row carries Camion and Acoplado instead of an address. Types
+                        // A Chofer row carries Camion and Acoplado instead of an address. Types
                         // not listed store only Nombre, Cuit and IDTipoEntidad.
-                        case (int)Tipo.Camionero:
+                        case (int)TeldeNex.Clases.TipoEntidad.Chofer:
                             sSQL += " , Camion='" + EscaparComillas(txtCamion.Text) + "', Acoplado='" + EscaparComillas(txtAcoplado.Text) + "'";
                             break;
                     }
@@ -135,45 +135,45 @@ namespace TeldeNex
                 }
                 else
                 {
-                    sinComas = string.Empty;
+                    insertColumnas = string.Empty;
 
                     // The column list built here and the value list built below must name the same
                     // columns in the same order for every type. Add or change a type in both
                     // switches together, or the INSERT gets a count mismatch.
-                    sinComas = "INSERT INTO Entidades (Nombre, Cuit, IDTipoEntidad";
+                    insertColumnas = "INSERT INTO Entidades (Nombre, Cuit, IDTipoEntidad";
 
                     switch (tipo)
                     {
-                        case (int)Tipo.Destino:
-                            sinComas += " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
+                        case (int)TeldeNex.Clases.TipoEntidad.Destino:
+                            insertColumnas += " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
                             break;
-                        case (int)Tipo.Transportista:
-                            sinComas += " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
+                        case (int)TeldeNex.Clases.TipoEntidad.Transportista:
+                            insertColumnas += " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
                             break;
-                        case (int)Tipo.Destinatario:
-                            sinComas += " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
+                        case (int)TeldeNex.Clases.TipoEntidad.Destinatario:
+                            insertColumnas += " , DestinoDireccion, LocalidadDestino, ProvinciaDestino";
                             break;
-                        case (int)Tipo.Camionero:
-                            sinComas += " , Camion, Acoplado";
+                        case (int)TeldeNex.Clases.TipoEntidad.Chofer:
+                            insertColumnas += " , Camion, Acoplado";
                             break;
                     }
 
                     // The type goes in as an unquoted number, matching the numeric comparison used
                     // in the lookup.
-                    sSQL = sinComas + ") VALUES ('" + EscaparComillas(nombre.ToUpper()) + "','" + EscaparComillas(cuit) + "'," + tipo;
+                    sSQL = insertColumnas + ") VALUES ('" + EscaparComillas(nombre.ToUpper()) + "','" + EscaparComillas(cuit) + "'," + tipo;
 
                     switch (tipo)
                     {
-                        case (int)Tipo.Destino:
+                        case (int)TeldeNex.Clases.TipoEntidad.Destino:
                             sSQL += " ,'" + EscaparComillas(txtDireccionDestino.Text) + "','" + EscaparComillas(txtLocalidadDestino.Text) + "','" + EscaparComillas(txtProvinciaDestino.Text) + "'";
                             break;
-                        case (int)Tipo.Transportista:
+                        case (int)TeldeNex.Clases.TipoEntidad.Transportista:
                             sSQL += " ,'" + EscaparComillas(txtDomicilioTransporte.Text) + "','" + EscaparComillas(txtLocalidadTransporte.Text) + "','" + EscaparComillas(txtProvinciaTransporte.Text) + "'";
                             break;
-                        case (int)Tipo.Destinatario:
+                        case (int)TeldeNex.Clases.TipoEntidad.Destinatario:
                             sSQL += " ,'" + EscaparComillas(txtDomicilioDestinatario.Text) + "','" + EscaparComillas(txtLocalidadDestinatario.Text) + "','" + EscaparComillas(txtProvinciaDestinatario.Text) + "'";
                             break;
-                        case (int)Tipo.Camionero:
+                        case (int)TeldeNex.Clases.TipoEntidad.Chofer:
                             sSQL += " ,'" + EscaparComillas(txtCamion.Text) + "','" + EscaparComillas(txtAcoplado.Text) + "'";
                             break;
                     }
@@ -199,7 +199,7 @@ namespace TeldeNex
             // keeping the previous Cuit.
             textBox.Text = string.Empty;
 
-            DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)IDTipoEntidad).ToString());
+            DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + IDTipoEntidad.ToString());
             if (DataRows.Length > 0)
             {
                 textBox.Text = DataRows[0]["Cuit"].ToString();
@@ -221,7 +221,7 @@ namespace TeldeNex
                     id = 0;
                 }
 
-                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)Tipo.Destino).ToString());
+                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)TeldeNex.Clases.TipoEntidad.Destino).ToString());
                 // Exactly one row fills the boxes directly. More than one row opens the picker. No
                 // row leaves the Cuit and address boxes as they were.
                 if (DataRows.Length == 1)
@@ -239,7 +239,7 @@ namespace TeldeNex
                 else if (DataRows.Length > 1 && destinoCargado)
                 {
 
-                    frmDestinos frmDestinos = new frmDestinos(combo.Text, (int)Tipo.Destino);
+                    frmDestinos frmDestinos = new frmDestinos(combo.Text, (int)TeldeNex.Clases.TipoEntidad.Destino);
                     frmDestinos.Titulo = "Seleccionar Destinos";
                     frmDestinos.ShowDialog();
 
@@ -288,7 +288,7 @@ namespace TeldeNex
                 {
                     // With no matching row, dr[0] throws. The catch turns that into id 0, and the
                     // boxes are filled only if FindByIDEntidad returns a row.
-                    DataRow[] dr = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)Tipo.Camionero).ToString());
+                    DataRow[] dr = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)TeldeNex.Clases.TipoEntidad.Chofer).ToString());
                     id = Convert.ToInt32(dr[0]["IDEntidad"].ToString());
                 }
                 catch
@@ -330,7 +330,7 @@ namespace TeldeNex
                     id = 0;
                 }
 
-                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)Tipo.Transportista).ToString());
+                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)TeldeNex.Clases.TipoEntidad.Transportista).ToString());
                 // There is no picker here. With zero or several matches, the boxes keep their
                 // current values.
                 if (DataRows.Length == 1)
@@ -379,7 +379,7 @@ namespace TeldeNex
                     id = 0;
                 }
 
-                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)Tipo.Destinatario).ToString());
+                DataRow[] DataRows = _docEntidades.Entidades.Select("Nombre='" + EscaparComillas(combo.Text) + "' AND IDTipoEntidad=" + ((int)TeldeNex.Clases.TipoEntidad.Destinatario).ToString());
                 if (DataRows.Length == 1)
                 {
                     textBox.Text = DataRows[0]["Cuit"].ToString();
@@ -392,7 +392,7 @@ namespace TeldeNex
                 else if (DataRows.Length > 1 && destinatarioCargado)
                 {
 
-                    frmDestinos frmDestinos = new frmDestinos(combo.Text, (int)Tipo.Destinatario);
+                    frmDestinos frmDestinos = new frmDestinos(combo.Text, (int)TeldeNex.Clases.TipoEntidad.Destinatario);
                     frmDestinos.Titulo = "Seleccionar Destinatarios";
                     frmDestinos.ShowDialog();
 
