@@ -44,7 +44,7 @@ namespace TeldeNex
         private System.Windows.Forms.TextBox txtEmpresa;
         private System.Windows.Forms.Button btnExaminar;
         private System.Windows.Forms.Button btnAgregar;
-        private System.Windows.Forms.Button btnEliminar;
+        private System.Windows.Forms.Button btnModificar;
         private System.Windows.Forms.GroupBox gbxBotonera;
         private System.Windows.Forms.Button btnGuardar;
         private System.Windows.Forms.GroupBox gbxWebService;
@@ -215,7 +215,7 @@ namespace TeldeNex
             editandoEmpresa = false;
         }
 
-        private void btnEliminar_Click(object sender, System.EventArgs e)
+        private void btnModificar_Click(object sender, System.EventArgs e)
         {
             this.ModificarEmpresa();
         }
@@ -283,7 +283,7 @@ namespace TeldeNex
         /// <summary>
         /// Clears only the box. With an empty box, saving keeps the stored database path.
         /// </summary>
-        private void btnLocal_Click(object sender, EventArgs e)
+        private void btnLimpiar_Click(object sender, EventArgs e)
         {
             txtBaseDeDatos.Text = string.Empty;
         }
@@ -466,7 +466,7 @@ namespace TeldeNex
             this.cUITDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.empresasBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.docEmpresasBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.btnEliminar = new System.Windows.Forms.Button();
+            this.btnModificar = new System.Windows.Forms.Button();
             this.btnAgregar = new System.Windows.Forms.Button();
             this.btnExaminar = new System.Windows.Forms.Button();
             this.txtTelefonoRemitente = new System.Windows.Forms.TextBox();
@@ -515,7 +515,7 @@ namespace TeldeNex
             // gbxConfigEmpresa
             // 
             this.gbxConfigEmpresa.Controls.Add(this.dgvEmpresas);
-            this.gbxConfigEmpresa.Controls.Add(this.btnEliminar);
+            this.gbxConfigEmpresa.Controls.Add(this.btnModificar);
             this.gbxConfigEmpresa.Controls.Add(this.btnAgregar);
             this.gbxConfigEmpresa.Controls.Add(this.btnExaminar);
             this.gbxConfigEmpresa.Controls.Add(this.txtTelefonoRemitente);
@@ -596,18 +596,18 @@ namespace TeldeNex
             this.cUITDataGridViewTextBoxColumn.ReadOnly = true;
             this.cUITDataGridViewTextBoxColumn.Width = 200;
             // 
-            // btnEliminar
+            // btnModificar
             // 
-            this.btnEliminar.Image = global::TeldeNex.Properties.Resources.modificar;
-            this.btnEliminar.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.btnEliminar.Location = new System.Drawing.Point(395, 109);
-            this.btnEliminar.Name = "btnEliminar";
-            this.btnEliminar.Size = new System.Drawing.Size(91, 32);
-            this.btnEliminar.TabIndex = 59;
-            this.btnEliminar.Text = "&Modificar";
-            this.btnEliminar.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnEliminar.UseVisualStyleBackColor = true;
-            this.btnEliminar.Click += new System.EventHandler(this.btnEliminar_Click);
+            this.btnModificar.Image = global::TeldeNex.Properties.Resources.modificar;
+            this.btnModificar.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnModificar.Location = new System.Drawing.Point(395, 109);
+            this.btnModificar.Name = "btnModificar";
+            this.btnModificar.Size = new System.Drawing.Size(91, 32);
+            this.btnModificar.TabIndex = 59;
+            this.btnModificar.Text = "&Modificar";
+            this.btnModificar.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnModificar.UseVisualStyleBackColor = true;
+            this.btnModificar.Click += new System.EventHandler(this.btnModificar_Click);
             // 
             // btnAgregar
             // 
@@ -866,7 +866,7 @@ namespace TeldeNex
             this.btnLimpiar.Size = new System.Drawing.Size(25, 24);
             this.btnLimpiar.TabIndex = 55;
             this.btnLimpiar.UseVisualStyleBackColor = true;
-            this.btnLimpiar.Click += new System.EventHandler(this.btnLocal_Click);
+            this.btnLimpiar.Click += new System.EventHandler(this.btnLimpiar_Click);
             // 
             // ExaminarBD
             // 

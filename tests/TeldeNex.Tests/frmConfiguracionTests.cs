@@ -81,7 +81,7 @@ namespace TeldeNex.Tests
                     Assert.True(EnAlmacen(StoreName.TrustedPeople, certificado, false));
 
                     grilla.Rows[0].Selected = true;
-                    Dialogos.Llamar(frm, "btnEliminar_Click", null, EventArgs.Empty);
+                    Dialogos.Llamar(frm, "btnModificar_Click", null, EventArgs.Empty);
                     Assert.Equal("341-555", Dialogos.Campo<TextBox>(frm, "txtTelefonoRemitente").Text);
                     Assert.Equal(Pfx, Dialogos.Campo<TextBox>(frm, "txtPathCertificado").Text);
                     Escribir(frm, "txtEmpresa", "Acopio Norte");
